@@ -669,6 +669,15 @@ namespace Quanorel.Hitbase.DataBaseEngine {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DialogRow AddDialogRow(int CategoryID, string DialogXML) {
+                DialogRow rowDialogRow = ((DialogRow)(this.NewRow()));
+                rowDialogRow.CategoryID = CategoryID;
+                rowDialogRow.DialogXML = DialogXML;
+                this.Rows.Add(rowDialogRow);
+                return rowDialogRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DialogRow NewDialogRow() {
                 return ((DialogRow)(this.NewRow()));
             }

@@ -1,16 +1,245 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.Data.SqlServerCe;
+using System.IO;
+using System.Windows.Forms;
+
 namespace Quanorel.Hitbase.DataBaseEngine
 {
+    public enum UserFieldType
+    {
+        Text,
+        Number,
+        Flag
+    }
+
+    /// <summary>
+    /// The caption and type of a user field.
+    /// </summary>
+    public class UserField
+    {
+        public string Name { get; set; }
+        public UserFieldType Type { get; set; }
+    }
+
+    /// <summary>
+    /// The settings of a catalogue: the five user fields of a CD and of a track.
+    /// </summary>
+    public class Master
+    {
+        public UserField[] UserCDFields = new UserField[5];
+        public UserField[] UserTrackFields = new UserField[5];
+    }
+
     /// <summary>
     /// A catalogue: the CDs, their tracks and the lists and designs that go with them.
     /// </summary>
     public class DataBase
     {
+        public SqlCeConnection Connection { get; private set; }
+
+        public Master Master { get; private set; }
+
+        /// <summary>
+        /// Opens the catalogue file. A file that has no tables yet gets the catalogue's schema.
+        /// </summary>
+        public void Open(string filename, bool readOnly, bool exclusive)
+        {
+            Connection = new SqlCeConnection("Data Source=" + filename + (readOnly ? ";Read Only=True" : ""));
+            Connection.Open();
+            if (exclusive)
+                new SqlCeCommand("PRAGMA locking_mode=EXCLUSIVE", Connection).ExecuteNonQuery();
+
+            if (!readOnly && Convert.ToInt32(new SqlCeCommand("SELECT COUNT(*) FROM sqlite_master WHERE type='table'", Connection).ExecuteScalar()) == 0)
+            {
+                using (var reader = new StreamReader(typeof(DataBase).Assembly.GetManifestResourceStream("Quanorel.Hitbase.DataBaseEngine.Catalogue.sql")))
+                    new SqlCeCommand(reader.ReadToEnd(), Connection).ExecuteNonQuery();
+            }
+
+            Master = new Master();
+            for (int i = 0; i < 5; i++)
+            {
+                Master.UserCDFields[i] = new UserField();
+                Master.UserTrackFields[i] = new UserField();
+            }
+            using (DbDataReader reader = new SqlCeCommand("SELECT [IsTrackField], [Number], [Name], [Type] FROM [UserField]", Connection).ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    UserField userField = (Convert.ToBoolean(reader[0]) ? Master.UserTrackFields : Master.UserCDFields)[Convert.ToInt32(reader[1]) - 1];
+                    userField.Name = Text(reader[2]);
+                    userField.Type = (UserFieldType)Convert.ToInt32(reader[3]);
+                }
+            }
+        }
+
+        public void Close()
+        {
+            Connection.Close();
+        }
+
+        static string Text(object value)
+        {
+            return value == DBNull.Value ? null : Convert.ToString(value);
+        }
+
+        static int Number(object value)
+        {
+            return value == DBNull.Value ? 0 : Convert.ToInt32(value);
+        }
+
+        /// <summary>
+        /// The CD with that identity and its tracks, or null when the catalogue doesn't have it.
+        /// </summary>
+        public CD GetCDByIdentity(string identity)
+        {
+            var command = new SqlCeCommand("SELECT [CD].*, a.[Name] AS ArtistName, c.[Name] AS ComposerName, [Category].[Name] AS CategoryName, [Medium].[Name] AS MediumName FROM [CD] " +
+                "LEFT JOIN [PersonGroup] a ON a.[PersonGroupID] = [CD].[ArtistID] LEFT JOIN [PersonGroup] c ON c.[PersonGroupID] = [CD].[ComposerID] " +
+                "LEFT JOIN [Category] ON [Category].[CategoryID] = [CD].[CategoryID] LEFT JOIN [Medium] ON [Medium].[MediumID] = [CD].[MediumID] WHERE [CD].[Identity] = @identity", Connection);
+            command.Parameters.Add(new SqlCeParameter("@identity", identity));
+            CD cd = new CD();
+            using (DbDataReader r = command.ExecuteReader())
+            {
+                if (!r.Read())
+                    return null;
+                cd.ID = Number(r["CDID"]);
+                cd.Identity = Text(r["Identity"]);
+                cd.Title = Text(r["Title"]);
+                cd.Artist = Text(r["ArtistName"]);
+                cd.Composer = Text(r["ComposerName"]);
+                cd.Sampler = Number(r["IsSampler"]) != 0;
+                cd.OriginalCD = Number(r["IsOriginal"]) != 0;
+                cd.Category = Text(r["CategoryName"]);
+                cd.Medium = Text(r["MediumName"]);
+                cd.Comment = Text(r["Comment"]);
+                cd.Copyright = Text(r["Copyright"]);
+                cd.Date = Text(r["Date"]);
+                cd.Codes = Text(r["Codes"]);
+                cd.ArchiveNumber = Text(r["ArchiveNumber"]);
+                cd.YearRecorded = Number(r["YearRecorded"]);
+                cd.Location = Text(r["Location"]);
+                cd.Language = Text(r["Language"]);
+                cd.Rating = Number(r["Rating"]);
+                cd.Price = Number(r["Price"]);
+                cd.Label = Text(r["Label"]);
+                cd.UPC = Text(r["UPC"]);
+                cd.Homepage = Text(r["URL"]);
+                cd.FrontCover = Text(r["FrontCover"]);
+                cd.BackCover = Text(r["BackCover"]);
+                cd.LabelCover = Text(r["LabelCover"]);
+                cd.User1 = Text(r["User1"]);
+                cd.User2 = Text(r["User2"]);
+                cd.User3 = Text(r["User3"]);
+                cd.User4 = Text(r["User4"]);
+                cd.User5 = Text(r["User5"]);
+            }
+
+            command = new SqlCeCommand("SELECT [Track].*, a.[Name] AS ArtistName, c.[Name] AS ComposerName, [Category].[Name] AS CategoryName FROM [Track] " +
+                "LEFT JOIN [PersonGroup] a ON a.[PersonGroupID] = [Track].[ArtistID] LEFT JOIN [PersonGroup] c ON c.[PersonGroupID] = [Track].[ComposerID] " +
+                "LEFT JOIN [Category] ON [Category].[CategoryID] = [Track].[CategoryID] WHERE [Track].[CDID] = @cdid ORDER BY [Track].[TrackNumber]", Connection);
+            command.Parameters.Add(new SqlCeParameter("@cdid", cd.ID));
+            using (DbDataReader r = command.ExecuteReader())
+            {
+                while (r.Read())
+                {
+                    Track track = new Track();
+                    track.ID = Number(r["TrackID"]);
+                    track.Title = Text(r["Title"]);
+                    track.Artist = Text(r["ArtistName"]);
+                    track.Composer = Text(r["ComposerName"]);
+                    track.Length = Number(r["Length"]);
+                    track.Bpm = Number(r["Bpm"]);
+                    track.Soundfile = Text(r["SoundFile"]);
+                    track.Codes = Text(r["Codes"]);
+                    track.Category = Text(r["CategoryName"]);
+                    track.Comment = Text(r["Comment"]);
+                    track.Lyrics = Text(r["Lyrics"]);
+                    track.YearRecorded = Number(r["YearRecorded"]);
+                    track.Rating = Number(r["Rating"]);
+                    track.Language = Text(r["Language"]);
+                    for (int i = 0; i < 5; i++)
+                        track.User[i] = Text(r["User" + (i + 1)]);
+                    cd.Tracks.Add(track);
+                }
+            }
+            return cd;
+        }
+
         /// <summary>
         /// The display name of a field, in the user's language.
         /// </summary>
         public string GetNameOfField(Field field)
         {
             return StringTable.ResourceManager.GetString(field.ToString(), StringTable.Culture);
+        }
+
+        /// <summary>
+        /// The type of a user field of a CD (User1 to User5) or of a track (UserTrackField1 to 5).
+        /// </summary>
+        public UserFieldType GetUserFieldType(Field field)
+        {
+            if (field >= Field.UserTrackField1 && field <= Field.UserTrackField5)
+                return Master.UserTrackFields[field - Field.UserTrackField1].Type;
+            return Master.UserCDFields[field - Field.User1].Type;
+        }
+
+        /// <summary>
+        /// The value of a track's user field: a CheckState for a flag, else its text.
+        /// </summary>
+        public object GetUserFieldValue(Track track, int index)
+        {
+            if (Master.UserTrackFields[index].Type == UserFieldType.Flag)
+                return track.User[index] == "1" ? CheckState.Checked : CheckState.Unchecked;
+            return track.User[index];
+        }
+
+        public void SetUserFieldValue(Track track, int index, object value)
+        {
+            if (value is CheckState)
+                track.User[index] = (CheckState)value == CheckState.Checked ? "1" : "0";
+            else
+                track.User[index] = value == null ? null : value.ToString();
+        }
+
+        List<string> GetList(string sql)
+        {
+            List<string> list = new List<string>();
+            using (DbDataReader reader = new SqlCeCommand(sql, Connection).ExecuteReader())
+                while (reader.Read())
+                    list.Add(Text(reader[0]));
+            return list;
+        }
+
+        public List<string> AvailableCategories
+        {
+            get { return GetList("SELECT [Name] FROM [Category] ORDER BY [Name]"); }
+        }
+
+        public List<string> AvailableMediums
+        {
+            get { return GetList("SELECT [Name] FROM [Medium] ORDER BY [Order], [Name]"); }
+        }
+
+        public List<string> AvailableLabels
+        {
+            get { return GetList("SELECT DISTINCT [Label] FROM [CD] WHERE [Label] IS NOT NULL ORDER BY [Label]"); }
+        }
+
+        public List<string> AvailableLanguages
+        {
+            get { return GetList("SELECT DISTINCT [Language] FROM [CD] WHERE [Language] IS NOT NULL ORDER BY [Language]"); }
+        }
+
+        /// <summary>
+        /// The ID of the category with that name, or 0 when there is none.
+        /// </summary>
+        public int GetCategoryID(string name)
+        {
+            var command = new SqlCeCommand("SELECT [CategoryID] FROM [Category] WHERE [Name] = @name", Connection);
+            command.Parameters.Add(new SqlCeParameter("@name", name));
+            object id = command.ExecuteScalar();
+            return id == null ? 0 : Convert.ToInt32(id);
         }
     }
 }
