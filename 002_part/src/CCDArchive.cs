@@ -110,6 +110,16 @@ public class CCDArchive
 
 
 
+    /// <summary>
+    /// Looks the CD up in the searchable archive when that is set to search automatically.
+    /// </summary>
+    public bool SearchCD(DataBaseEngine.CD cd)
+    {
+        int bCanceled = 0, bError = 0;
+        return IsSearchableArchivAutoSearch() != 0
+            && SearchCDInCDArchiveFile(m_Archives.Find(a => a.m_sArchiveName == GetSearchableArchivName()), cd, ref bCanceled, ref bError);
+    }
+
     int UploadCDInCDArchiveFile(CConfigArchive Archive, DataBaseEngine.CD cd, ref int bCanceled)
     {
         return 0;
