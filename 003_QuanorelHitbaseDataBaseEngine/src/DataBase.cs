@@ -171,6 +171,14 @@ namespace Quanorel.Hitbase.DataBaseEngine
         /// </summary>
         public string GetNameOfField(Field field)
         {
+            // A user field shows the caption that the catalogue gives it.
+            UserField userField = null;
+            if (Master != null && field >= Field.User1 && field <= Field.User5)
+                userField = Master.UserCDFields[field - Field.User1];
+            if (Master != null && field >= Field.UserTrackField1 && field <= Field.UserTrackField5)
+                userField = Master.UserTrackFields[field - Field.UserTrackField1];
+            if (!string.IsNullOrEmpty(userField?.Name))
+                return userField.Name;
             return StringTable.ResourceManager.GetString(field.ToString(), StringTable.Culture);
         }
 
@@ -231,14 +239,29 @@ namespace Quanorel.Hitbase.DataBaseEngine
             get { return GetList("SELECT DISTINCT [Language] FROM [CD] WHERE [Language] IS NOT NULL ORDER BY [Language]"); }
         }
 
+        object GetValue(string sql, string parameterName, object value)
+        {
+            var command = new SqlCeCommand(sql, Connection);
+            command.Parameters.Add(new SqlCeParameter(parameterName, value));
+            return command.ExecuteScalar();
+        }
+
+        public string GetPersonGroupName(int personGroupId)
+        {
+            return Convert.ToString(GetValue("SELECT [Name] FROM [PersonGroup] WHERE [PersonGroupID] = @id", "@id", personGroupId));
+        }
+
+        public string GetRoleName(int roleId)
+        {
+            return Convert.ToString(GetValue("SELECT [Name] FROM [Role] WHERE [RoleID] = @id", "@id", roleId));
+        }
+
         /// <summary>
         /// The ID of the category with that name, or 0 when there is none.
         /// </summary>
         public int GetCategoryID(string name)
         {
-            var command = new SqlCeCommand("SELECT [CategoryID] FROM [Category] WHERE [Name] = @name", Connection);
-            command.Parameters.Add(new SqlCeParameter("@name", name));
-            object id = command.ExecuteScalar();
+            object id = GetValue("SELECT [CategoryID] FROM [Category] WHERE [Name] = @name", "@name", name);
             return id == null ? 0 : Convert.ToInt32(id);
         }
     }

@@ -273,11 +273,15 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 			//
 			this.addTabPageToolStripMenuItem.Name = "addTabPageToolStripMenuItem";
 			this.addTabPageToolStripMenuItem.Size = new System.Drawing.Size(32, 19);
+			this.addTabPageToolStripMenuItem.Text = "Registerkarte hinzufügen";
+			this.addTabPageToolStripMenuItem.Click += new System.EventHandler(this.addTabPageToolStripMenuItem_Click);
 			//
 			// deleteTabPageToolStripMenuItem
 			//
 			this.deleteTabPageToolStripMenuItem.Name = "deleteTabPageToolStripMenuItem";
 			this.deleteTabPageToolStripMenuItem.Size = new System.Drawing.Size(32, 19);
+			this.deleteTabPageToolStripMenuItem.Text = "Registerkarte löschen";
+			this.deleteTabPageToolStripMenuItem.Click += new System.EventHandler(this.deleteTabPageToolStripMenuItem_Click);
 			//
 			// toolStripMenuItem2
 			//
@@ -317,6 +321,9 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 			// contextMenuStrip
 			//
 			this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.addTabPageToolStripMenuItem,
+            this.deleteTabPageToolStripMenuItem,
+            this.toolStripMenuItem2,
             this.arrangeToolStripMenuItem,
             this.autoArrangeToolStripMenuItem,
             this.toolStripSeparator2,
@@ -526,8 +533,6 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                     break;
                 case ControlToolEnum.Field:
                     hitbaseLabel = new HitbaseLabel(this);
-                    // Field kinds that the switch doesn't list leave hitbaseControl null, and the
-                    // property settings further down need a control.
                     switch (SelectedField)
                     {
                         case Field.filename:
@@ -543,6 +548,8 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                         case Field.reference:
                             hitbaseControl = new HitbaseTextBox(this);
                             break;
+                        case Field.Sampler:
+                        case Field.OriginalCD:
                         case Field.done:
                             hitbaseControl = new HitbaseCheckBox(this);
                             ((HitbaseCheckBox)hitbaseControl).Text = hitbaseDatabase.GetNameOfField(SelectedField);
@@ -555,37 +562,52 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                             ((HitbaseCheckBox)hitbaseControl).Text = hitbaseDatabase.GetNameOfField(SelectedField);
                             hitbaseLabel = null;
                             break;
-                        case Field.category:
+                        case Field.Category:
                             hitbaseControl = new HitbaseComboBox(this);
                             ((HitbaseComboBox)hitbaseControl).ListValuesPropertyName = "AvailableCategories";
                             button2 = new HitbaseButton(this);
                             button2.Text = "...";
                             ((HitbaseComboBox)hitbaseControl).DropDownStyle = ComboBoxStyle.DropDownList;
                             break;
-                        case Field.medium:
+                        case Field.Medium:
                             hitbaseControl = new HitbaseComboBox(this);
                             ((HitbaseComboBox)hitbaseControl).ListValuesPropertyName = "AvailableMediums";
                             ((HitbaseComboBox)hitbaseControl).DropDownStyle = ComboBoxStyle.DropDownList;
                             button2 = new HitbaseButton(this);
                             button2.Text = "...";
                             break;
-                        case Field.label:
+                        case Field.Label:
                             hitbaseControl = new HitbaseComboBox(this);
                             ((HitbaseComboBox)hitbaseControl).DropDownStyle = ComboBoxStyle.DropDown;
                             ((HitbaseComboBox)hitbaseControl).ListValuesPropertyName = "AvailableLabels";
                             break;
-                        case Field.comment:
+                        case Field.CDInterpret:
+                        case Field.CDTitle:
+                        case Field.Copyright:
+                        case Field.Date:
+                        case Field.Codes:
+                        case Field.ArchiveNumber:
+                        case Field.Price:
+                        case Field.UPC:
+                        case Field.Homepage:
+                        case Field.ID:
+                        case Field.User1:
+                        case Field.User2:
+                        case Field.User3:
+                        case Field.User4:
+                        case Field.User5:
+                        case Field.Comment:
                             hitbaseControl = new HitbaseTextBox(this);
                             break;
-                        case Field.language:
+                        case Field.Language:
                             hitbaseControl = new HitbaseComboBox(this);
                             ((HitbaseComboBox)hitbaseControl).DropDownStyle = ComboBoxStyle.DropDown;
                             ((HitbaseComboBox)hitbaseControl).ListValuesPropertyName = "AvailableLanguages";
                             break;
-                        case Field.rating:
+                        case Field.Rating:
                             hitbaseControl = new HitbaseRating(this);
                             break;
-                        case Field.year:
+                        case Field.YearRecorded:
                             hitbaseControl = new HitbaseTextBox(this);
                             break;
                         case Field.discid:
@@ -598,7 +620,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                             button2 = new HitbaseButton(this);
                             button2.Text = "...";
                             break;
-                        case Field.location:
+                        case Field.Location:
                             hitbaseControl = new HitbaseTextBox(this);
                             break;
                         case Field.playtime:
@@ -620,19 +642,19 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                         case Field.playedcount:
                             hitbaseControl = new HitbaseTextBox(this);
                             break;
-                        case Field.cdcover_fid:
+                        case Field.FrontCover:
                             hitbaseControl = new HitbaseCover(this);
                             hitbaseLabel = null;
                             width = 100;
                             height = 100;
                             break;
-                        case Field.cdback_fid:
+                        case Field.BackCover:
                             hitbaseControl = new HitbaseCover(this);
                             hitbaseLabel = null;
                             width = 100;
                             height = 100;
                             break;
-                        case Field.cdbooklet_fid:
+                        case Field.LabelCover:
                             hitbaseControl = new HitbaseCover(this);
                             hitbaseLabel = null;
                             width = 100;
@@ -650,7 +672,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                         case Field.formation:
                             hitbaseControl = new HitbaseTextBox(this);
                             break;
-                        case Field.composer:
+                        case Field.Composer:
                             hitbaseControl = new HitbaseTextBox(this);
                             break;
                         case Field.beats:
@@ -813,6 +835,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
             var dialogData = (HitbaseDialogData)serializer.Deserialize(stringReader);
             stringReader.Close();
             SuspendLayout();
+            Clear();
             ReadDialogFromDialogData(null, dialogData);
             ResumeLayout();
 
@@ -832,6 +855,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                 var stringReader = new StringReader(xmlData);
                 var dialogData = (HitbaseDialogData)serializer.Deserialize(stringReader);
                 stringReader.Close();
+                Clear();
                 ReadDialogFromDialogData(null, dialogData);
 
                 UpdateAllControls();
@@ -898,6 +922,14 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                 else if (child.ControlName == "HitbaseCover")
                 {
                     newControlObject = new HitbaseCover(this);
+                }
+                else if (child.ControlName == "HitbaseTabControl")
+                {
+                    newControlObject = new HitbaseTabControl(this);
+                }
+                else if (child.ControlName == "HitbaseTabPage")
+                {
+                    newControlObject = new HitbaseTabPage(this);
                 }
                 else
                 {
@@ -2327,13 +2359,13 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 
         public void AlignSelection(Alignment alignment)
         {
-            undoEngine.BeginUndoStep(StringTable.Align);
-
             List<HitbaseControl> toMove = GetSelectedControls();
             // Nothing is aligned unless at least two controls are selected and one of them was
             // activated first.
             if (HitbaseControl.firstActivatedSelectionControl == null || toMove.Count < 2)
                 return;
+
+            undoEngine.BeginUndoStep(StringTable.Align);
 
             // The reference is the control associated with the first activated one. That control
             // doesn't move; all other selected controls line up with it.
@@ -2562,6 +2594,31 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                 nextIndex++;
                 nextTab--;
             }
+        }
+
+        /// <summary>
+        /// A selected tab control gets one more page; otherwise a new tab control with its first
+        /// page is placed where the menu was opened.
+        /// </summary>
+        private void addTabPageToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var tabControl = GetSelectedControls().OfType<HitbaseTabControl>().FirstOrDefault();
+            undoEngine.BeginUndoStep(StringTable.New);
+            if (tabControl == null)
+            {
+                Point pt = PointToClient(contextMenuStrip.Bounds.Location);
+                tabControl = new HitbaseTabControl(this) { Left = pt.X, Top = pt.Y, Width = 300, Height = 200 };
+                AddHitbaseControl(null, -1, tabControl);
+            }
+            AddHitbaseControl(tabControl, tabControl.NumberOfTabPages, new HitbaseTabPage(this) { Caption = (tabControl.NumberOfTabPages + 1).ToString() });
+            undoEngine.EndUndoStep();
+        }
+
+        private void deleteTabPageToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var tabControl = GetSelectedControls().OfType<HitbaseTabControl>().FirstOrDefault();
+            if (tabControl != null && tabControl.GetSelectedPage() != null)
+                DeleteHitbaseControlWithChilds(tabControl, tabControl.GetSelectedPage());
         }
 
         private void autoArrangeToolStripMenuItem_Click(object sender, EventArgs e)

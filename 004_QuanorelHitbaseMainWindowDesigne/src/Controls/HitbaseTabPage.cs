@@ -118,5 +118,18 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
                 return "TabPage";
             }
         }
+
+        /// <summary>
+        /// A page holds the controls placed on it; its size and place are its tab control's.
+        /// </summary>
+        public override bool IsContainerControl()
+        {
+            return true;
+        }
+
+        public override GripperDirection AllowedResizeDirection()
+        {
+            return GripperDirection.Unknown;
+        }
     }
 }

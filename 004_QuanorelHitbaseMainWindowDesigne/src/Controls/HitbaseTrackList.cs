@@ -11,7 +11,7 @@ using Quanorel.Hitbase.DataBaseEngine;
 using Quanorel.Hitbase.Configuration;
 using Quanorel.Hitbase.Miscellaneous;
 
-using MainWindowDesigner;
+using Quanorel.Hitbase.MainWindowDesigner;
 
 using XPTable.Editors;
 using XPTable.Sorting;

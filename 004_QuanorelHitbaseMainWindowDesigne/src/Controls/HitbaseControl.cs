@@ -1,0 +1,485 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Quanorel.Hitbase.DataBaseEngine;
+
+namespace Quanorel.Hitbase.MainWindowDesigner
+{
+    public enum ControlToolEnum
+    {
+        Pointer,
+        Label,
+        Seperator,
+        Field,
+        TrackList,
+        Participants,
+        OtherFields
+    }
+}
+
+namespace Quanorel.Hitbase.MainWindowDesigner.Controls
+{
+    /// <summary>
+    /// Leads from a WinForms control back to the designer control that wraps it.
+    /// </summary>
+    public interface IHitbaseControl
+    {
+        HitbaseControl HitbaseControl { get; }
+    }
+
+    [Flags]
+    public enum GripperDirection
+    {
+        Unknown = 0,
+        N = 1,
+        E = 2,
+        S = 4,
+        W = 8,
+        NE = N | E,
+        SE = S | E,
+        SW = S | W,
+        NW = N | W,
+        Move = 16,
+        All = N | E | S | W | Move
+    }
+
+    public enum Alignment
+    {
+        Left,
+        Top,
+        Right,
+        Bottom,
+        CenterHorizontal,
+        CenterVertical
+    }
+
+    /// <summary>
+    /// A guide line shown while a control snaps to another.
+    /// </summary>
+    public class SnapObjectsLine : Control
+    {
+        public SnapObjectsLine()
+        {
+            BackColor = Color.Blue;
+        }
+    }
+
+    /// <summary>
+    /// A control of the designed main window: a serializable wrapper around an inner WinForms
+    /// control. Its state lives in its own fields, so a copy made by the BinaryFormatter, which
+    /// has no inner control, still answers every property.
+    /// </summary>
+    [Serializable]
+    public abstract class HitbaseControl
+    {
+        /// <summary>
+        /// The selection band activated first since the selection was cleared; alignment follows it.
+        /// </summary>
+        public static SelectionBandControl firstActivatedSelectionControl;
+
+        [NonSerialized]
+        public MainWindowCDUserControl hitbaseMainWindowControl;
+        [NonSerialized]
+        private SelectionBandControl selectionBand;
+        [NonSerialized]
+        private bool selected;
+        [NonSerialized]
+        private bool eventsHooked;
+
+        private int controlID;
+        private Field field;
+        private int left, top, width = 100, height = 20;
+        private Color backColor = Color.Empty, textColor = Color.Empty;
+        private Font font;
+        private AnchorStyles anchor = AnchorStyles.Top | AnchorStyles.Left;
+
+        protected HitbaseControl(MainWindowCDUserControl dlg)
+        {
+            hitbaseMainWindowControl = dlg;
+            controlID = IDGenerator.GetNextID();
+        }
+
+        protected abstract Control Control { get; }
+
+        public abstract void UpdateControlData();
+
+        public abstract void SaveControlData();
+
+        public Control GetControl()
+        {
+            return Control;
+        }
+
+        [Browsable(false)]
+        public int ControlID
+        {
+            get { return controlID; }
+        }
+
+        public void SetControlID(int id)
+        {
+            controlID = id;
+        }
+
+        [Browsable(false)]
+        public virtual string ControlName
+        {
+            get { return GetType().Name; }
+        }
+
+        [Category("Hitbase")]
+        public virtual Field Field
+        {
+            get { return field; }
+            set { field = value; }
+        }
+
+        [Category("Hitbase")]
+        public int Left
+        {
+            get { return left; }
+            set { left = value; if (Control != null) Control.Left = value; }
+        }
+
+        [Category("Hitbase")]
+        public int Top
+        {
+            get { return top; }
+            set { top = value; if (Control != null) Control.Top = value; }
+        }
+
+        [Category("Hitbase")]
+        public int Width
+        {
+            get { return width; }
+            set { width = value; if (Control != null) Control.Width = value; }
+        }
+
+        [Category("Hitbase")]
+        public int Height
+        {
+            get { return height; }
+            set { height = value; if (Control != null) Control.Height = value; }
+        }
+
+        [Category("Hitbase")]
+        public Color BackColor
+        {
+            get { return backColor; }
+            set { backColor = value; if (Control != null && !value.IsEmpty) Control.BackColor = value; }
+        }
+
+        [Category("Hitbase")]
+        public Color TextColor
+        {
+            get { return textColor; }
+            set { textColor = value; if (Control != null && !value.IsEmpty) Control.ForeColor = value; }
+        }
+
+        [Category("Hitbase")]
+        public Font Font
+        {
+            get { return font; }
+            set { font = value; if (Control != null && value != null) Control.Font = value; }
+        }
+
+        [Browsable(false)]
+        public AnchorStyles Anchor
+        {
+            get { return anchor; }
+            set { anchor = value; if (Control != null) Control.Anchor = value; }
+        }
+
+        /// <summary>
+        /// The designer control that holds this one; null at the top level. Setting it moves the
+        /// control into the new parent.
+        /// </summary>
+        [Browsable(false)]
+        public HitbaseControl Parent
+        {
+            get { return Control == null ? null : (Control.Parent as IHitbaseControl)?.HitbaseControl; }
+            set
+            {
+                if (value == Parent)
+                    return;
+                Control.Parent.Controls.Remove(Control);
+                (value == null ? hitbaseMainWindowControl : value.Control).Controls.Add(Control);
+                UpdateSelection();
+            }
+        }
+
+        [Browsable(false)]
+        public Control.ControlCollection Controls
+        {
+            get { return Control.Controls; }
+        }
+
+        /// <summary>
+        /// The bounds in the parent's coordinates.
+        /// </summary>
+        [Browsable(false)]
+        public Rectangle ClientRectangle
+        {
+            get { return Control.Bounds; }
+        }
+
+        [Browsable(false)]
+        public DataBase DataBase
+        {
+            get { return hitbaseMainWindowControl.hitbaseDatabase; }
+        }
+
+        [Browsable(false)]
+        public bool IsInDesignMode
+        {
+            get { return hitbaseMainWindowControl.IsInDesignMode; }
+        }
+
+        /// <summary>
+        /// The distance from the top to the text's baseline, which the snap lines align.
+        /// </summary>
+        [Browsable(false)]
+        public virtual int Baseline
+        {
+            get
+            {
+                Font f = Control.Font;
+                return (int)((f.Size * f.FontFamily.GetCellAscent(f.Style) / f.FontFamily.GetEmHeight(f.Style)) + .5) + 3;
+            }
+        }
+
+        [Browsable(false)]
+        public bool Selected
+        {
+            get { return selected; }
+            set
+            {
+                selected = value;
+                UpdateSelection();
+            }
+        }
+
+        /// <summary>
+        /// Lays the selection band around a selected control, or takes it away.
+        /// </summary>
+        public void UpdateSelection()
+        {
+            if (selected && Control != null && Control.Parent != null)
+            {
+                if (selectionBand == null)
+                    selectionBand = new SelectionBandControl(this);
+                if (selectionBand.Parent != Control.Parent)
+                    Control.Parent.Controls.Add(selectionBand);
+                selectionBand.Bounds = SelectionBandControl.GetSelectionBandRectangleFromControl(Control.Parent, Control);
+                selectionBand.BringToFront();
+                selectionBand.UpdateGripper();
+                selectionBand.Visible = true;
+                selectionBand.Invalidate();
+            }
+            else if (selectionBand != null)
+            {
+                selectionBand.Parent?.Controls.Remove(selectionBand);
+                selectionBand.Dispose();
+                selectionBand = null;
+            }
+        }
+
+        public void ShowSelection(bool show)
+        {
+            if (selectionBand != null)
+                selectionBand.Visible = show;
+        }
+
+        /// <summary>
+        /// Selects this control; without Shift or Ctrl it becomes the only selected one.
+        /// </summary>
+        public void SetActive()
+        {
+            if (!selected && (System.Windows.Forms.Control.ModifierKeys & (Keys.Shift | Keys.Control)) == 0)
+                hitbaseMainWindowControl.ClearSelection();
+            Selected = true;
+            if (firstActivatedSelectionControl == null)
+                firstActivatedSelectionControl = selectionBand;
+            if (hitbaseMainWindowControl.PropertyGrid != null)
+                hitbaseMainWindowControl.PropertyGrid.SelectedObjects = hitbaseMainWindowControl.GetSelectedControls().ToArray();
+        }
+
+        /// <summary>
+        /// Starts dragging the selection from a point of the clicked control.
+        /// </summary>
+        public void StartMoving(Control clickedControl, Point pt)
+        {
+            if (selectionBand != null)
+                selectionBand.StartMoving(selectionBand.PointToClient(clickedControl.PointToScreen(pt)));
+        }
+
+        public virtual GripperDirection AllowedResizeDirection()
+        {
+            return GripperDirection.All;
+        }
+
+        public virtual bool IsContainerControl()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The nearest container that holds this control; null means the main window.
+        /// </summary>
+        public HitbaseControl GetContainerControl()
+        {
+            HitbaseControl container = Parent;
+            while (container != null && !container.IsContainerControl())
+                container = container.Parent;
+            return container;
+        }
+
+        /// <summary>
+        /// True when ctl lies somewhere inside this control.
+        /// </summary>
+        public bool IsChild(HitbaseControl ctl)
+        {
+            for (HitbaseControl parent = ctl.Parent; parent != null; parent = parent.Parent)
+                if (parent == this)
+                    return true;
+            return false;
+        }
+
+        /// <summary>
+        /// The next designer control in the tab order of the same parent.
+        /// </summary>
+        public HitbaseControl GetNextControl(bool forward)
+        {
+            Control next = Control;
+            do
+            {
+                next = Control.Parent.GetNextControl(next, forward);
+            }
+            while (next != null && next.Parent == Control.Parent && !(next is IHitbaseControl));
+            return next is IHitbaseControl && next.Parent == Control.Parent ? ((IHitbaseControl)next).HitbaseControl : null;
+        }
+
+        public void AddToControl(Control parent)
+        {
+            parent.Controls.Add(Control);
+        }
+
+        public void RemoveFromControl(Control parent)
+        {
+            Selected = false;
+            parent.Controls.Remove(Control);
+        }
+
+        public void SetChildIndexToControl(Control parent, int index)
+        {
+            parent.Controls.SetChildIndex(Control, index);
+        }
+
+        public void Add(HitbaseControl child)
+        {
+            Control.Controls.Add(child.Control);
+        }
+
+        public void SetChildIndex(HitbaseControl child, int index)
+        {
+            Control.Controls.SetChildIndex(child.Control, index);
+        }
+
+        public void RemoveChild(HitbaseControl child)
+        {
+            child.Selected = false;
+            Control.Controls.Remove(child.Control);
+        }
+
+        /// <summary>
+        /// Called once the control stands in its parent: the inner control takes the stored
+        /// values, the mouse is wired for the designer and the data is shown.
+        /// </summary>
+        public virtual void ControlCreated()
+        {
+            Control.Bounds = new Rectangle(left, top, width, height);
+            Control.Anchor = anchor;
+            BackColor = backColor;
+            TextColor = textColor;
+            Font = font;
+            if (!eventsHooked)
+            {
+                Control.MouseDown += Control_MouseDown;
+                Control.LocationChanged += delegate { left = Control.Left; top = Control.Top; };
+                Control.SizeChanged += delegate { width = Control.Width; height = Control.Height; };
+                eventsHooked = true;
+            }
+            SetDesignMode(IsInDesignMode);
+            if (hitbaseMainWindowControl.theCd != null)
+                UpdateControlData();
+            UpdateSelection();
+        }
+
+        /// <summary>
+        /// In design mode a click places the chosen tool's control, or selects this one and
+        /// starts moving it.
+        /// </summary>
+        private void Control_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (!IsInDesignMode || e.Button != MouseButtons.Left)
+                return;
+            if (hitbaseMainWindowControl.SelectedControlTool != ControlToolEnum.Pointer)
+            {
+                HitbaseControl container = IsContainerControl() ? this : GetContainerControl();
+                Control target = container == null ? hitbaseMainWindowControl : container.Control;
+                hitbaseMainWindowControl.AddHitbaseControlFromMouseClick(this, target.PointToClient(((Control)sender).PointToScreen(e.Location)));
+                return;
+            }
+            SetActive();
+            StartMoving((Control)sender, e.Location);
+        }
+
+        public virtual void SetDesignMode(bool activateDesignMode)
+        {
+            Control.TabStop = !activateDesignMode;
+        }
+
+        /// <summary>
+        /// A read-only main window disables the controls.
+        /// </summary>
+        public virtual void UpdateControlState()
+        {
+            Control.Enabled = !hitbaseMainWindowControl.ReadOnly || IsInDesignMode;
+        }
+
+        /// <summary>
+        /// The value of this control's field in the shown CD.
+        /// </summary>
+        public object GetDataFromCD()
+        {
+            return hitbaseMainWindowControl.theCd?.GetValue(Field);
+        }
+
+        public void SaveDataToCD(object value)
+        {
+            hitbaseMainWindowControl.theCd?.SetValue(Field, value);
+        }
+
+        public void Invalidate()
+        {
+            Control?.Invalidate();
+        }
+
+        public void SuspendLayout()
+        {
+            Control.SuspendLayout();
+        }
+
+        public void ResumeLayout()
+        {
+            Control.ResumeLayout();
+        }
+
+        public void Dispose()
+        {
+            Selected = false;
+            Control.Dispose();
+        }
+    }
+}
