@@ -272,7 +272,9 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
                 if (selectionBand.Parent != Control.Parent)
                     Control.Parent.Controls.Add(selectionBand);
                 selectionBand.Bounds = SelectionBandControl.GetSelectionBandRectangleFromControl(Control.Parent, Control);
+                // The band lies right under its control; its grippers stand outside the control.
                 selectionBand.BringToFront();
+                Control.BringToFront();
                 selectionBand.UpdateGripper();
                 selectionBand.Visible = true;
                 selectionBand.Invalidate();
