@@ -272,9 +272,9 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
                 if (selectionBand.Parent != Control.Parent)
                     Control.Parent.Controls.Add(selectionBand);
                 selectionBand.Bounds = SelectionBandControl.GetSelectionBandRectangleFromControl(Control.Parent, Control);
-                // The band lies right under its control; its grippers stand outside the control.
-                selectionBand.BringToFront();
-                Control.BringToFront();
+                // The band lies right under its control, whose place in the z-order stays; the
+                // grippers stand outside the control.
+                Control.Parent.Controls.SetChildIndex(selectionBand, Control.Parent.Controls.GetChildIndex(Control) + 1);
                 selectionBand.UpdateGripper();
                 selectionBand.Visible = true;
                 selectionBand.Invalidate();

@@ -168,17 +168,20 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
                 return;
             }
 
+            // The page is taken out and put in again, as Mono's page indexer can't place a page
+            // that the control already holds; for neighbours this is the swap.
             TabPage temp = tabControl.TabPages[tab1];
-            tabControl.TabPages[tab1] = tabControl.TabPages[tab2];
-            tabControl.TabPages[tab2] = temp;
+            int selectedIndex = tabControl.SelectedIndex;
+            tabControl.TabPages.Remove(temp);
+            tabControl.TabPages.Insert(tab2, temp);
 
             // The selected page follows its move, e.g. swapping 1 and 2 while page 1 is selected
             // leaves the same page selected at index 2.
-            if (tabControl.SelectedIndex == tab1)
+            if (selectedIndex == tab1)
             {
                 tabControl.SelectedIndex = tab2;
             }
-            else if (tabControl.SelectedIndex == tab2)
+            else if (selectedIndex == tab2)
             {
                 tabControl.SelectedIndex = tab1;
             }
