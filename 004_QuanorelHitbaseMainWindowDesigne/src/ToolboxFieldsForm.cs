@@ -76,6 +76,8 @@ namespace Quanorel.Hitbase.MainWindowDesigner
             // Every click handler writes the chosen tool into this control, and the constructor
             // reads the custom captions from its database, so dlg must not be null.
             this.mainWindowControl = dlg;
+            // The highlight follows every change of the tool, also the return to the pointer.
+            this.mainWindowControl.SelectedControlToolChanged += this.UpdateToolStrip;
 
             // Slots 0 to 4 of UserCDFields feed User1 to User5 in order, so the list must hold at
             // least five entries. A null or empty name keeps the designer caption

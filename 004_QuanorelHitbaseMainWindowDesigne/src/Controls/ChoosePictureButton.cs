@@ -44,8 +44,8 @@ namespace Quanorel.Hitbase.Controls
 
         public bool EnableLoadFromWeb
         {
-            get { return loadFromWebItem.Visible; }
-            set { loadFromWebItem.Visible = value; }
+            get { return loadFromWebItem.Available; }
+            set { loadFromWebItem.Available = value; }
         }
 
         /// <summary>
