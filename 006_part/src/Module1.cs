@@ -62,17 +62,17 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint GetDriveTypeW(char* lpRootPathName);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bkx(CCommonCheckDlg* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* bky(NativeHandle* @this, NativeHandle* stringSrc, int nLength);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint bkz(CArchive* @this, void* lpBuf, uint nMax);
@@ -82,62 +82,62 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void AfxThrowArchiveException(int cause, [Optional] char* lpszArchiveName);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bla(CArchive* @this, void* lpBuf, uint nMax);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* blb(uint nSize);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint blc(CArchive* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bld(CArchive* @this, uint dwValue);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* ble(NativeHandle* @this, NativeHandle* stringSrc);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void blg(NativeHandle* @this, int nReleaseType);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int blh(CDialog* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* get_string(NativeHandle* @this, int nID);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern CCommonCheckDlg* bli(CCommonCheckDlg* @this, uint nIDTemplate, NativeHandle* strLabel, CWnd* pParentWnd);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern char* blj(ek* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int _waccess(char* _Filename, int _AccessMode);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* blk(NativeHandle* @this, NativeHandle* str);
@@ -147,37 +147,37 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern AFX_MODULE_STATE* AfxGetModuleState();
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bll(CStringArray* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* @new(uint byteSize);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* ble(NativeHandle* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int blm(NativeHandle* str, int iCompareType);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bln(void* p);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void delete(void* p);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void blo(NativeHandle* @this);
@@ -187,7 +187,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern void AfxThrowInvalidArgException();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int memcpy_s(void* _S1, uint _S1max, void* _S2, uint _N);
@@ -197,33 +197,33 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern void AfxThrowMemoryException();
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* ble(NativeHandle* @this, char* psz);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     public static unsafe extern bool blp(ek* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int blq(NativeHandle* @this, char* lpsz);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* blr(NativeHandle* @this, NativeHandle* stringSrc, int nLength);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int bls(NativeHandle* @this, char* psz);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void blt(CCmdTarget* @this);
@@ -258,7 +258,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int AfxMessageBox(char* lpszText, uint nType, uint nIDHelp);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void blu(CCmdTarget* @this);
@@ -268,17 +268,17 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern uint mciSendCommandW(uint mciId, uint uMsg, uint dwParam1, uint dwParam2);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int _wtoi(char* _String);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* blk(NativeHandle* @this, char* psz);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* blv(NativeHandle* @this, sbyte* psz);
@@ -358,7 +358,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern FMOD_RESULT bmk(FMOD.System* system, FMOD_CHANNELINDEX channelid, FMOD.Sound* sound, [MarshalAs(UnmanagedType.U1)] bool paused, [Optional] FMOD.Channel** channel);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* ble(NativeHandle* @this, sbyte* psz);
@@ -388,7 +388,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern FMOD_RESULT bmn(FMOD.Sound* sound);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bmo(CStringArray* @this, int nIndex, NativeHandle* newElement);
@@ -398,72 +398,72 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int atoi(sbyte* _String);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bmp(CFile* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint bmq(CFile* @this, void* lpBuf, uint nCount);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern ulong bmr(CFile* @this, long lOff, uint nFrom);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int bms(CFile* @this, char* lpFileName, uint nOpenFlags, [Optional] CFileException* pError);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bmt(CFile* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern CFile* bmu(CFile* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern CStringArray* bmv(CStringArray* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* blv(NativeHandle* @this, ek* psz);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* blv(NativeHandle* @this, sbyte ch);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* bmw(NativeHandle* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bmo(CStringArray* @this, int nIndex, char* newElement);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* blk(NativeHandle* @this, sbyte* psz);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bmx(CStringArray* @this, int iNewStart, int nCount);
 
-    [DllImport("", CallingConvention=CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention=CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bmy(CFile* @this, void* lpBuf, uint nCount);
@@ -478,7 +478,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern uint MyGetASPI32SupportInfo();
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bmz(CDialog* @this);
@@ -493,12 +493,12 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void DDX_Control(CDataExchange* pDX, int nIDC, CWnd* rControl);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern CWnd* bna(CWnd* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bnb(CWnd* @this);
@@ -508,37 +508,37 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int EnableWindow(HWND__* hWnd, int bEnable);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern CDialog* bnc(CDialog* @this, uint nIDTemplate, CWnd* pParentWnd);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bnd(CProgressCtrl* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bne(CStatic* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bnf(CDialog* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int awu(CDialog* @this, char* lpszTemplateName, CWnd* pParentWnd);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* bng(NativeHandle* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* ble(NativeHandle* @this, sbyte* lpsz, IAtlStringMgr* pStringMgr);
@@ -568,7 +568,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* bnl(NativeHandle* @this, NativeHandle* stringSrc);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern ek* bnm(ek* @this, IAtlStringMgr* pStringMgr);
@@ -578,12 +578,12 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern IAtlStringMgr* AfxGetStringManager();
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int bnn(ek* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bno(ek* @this);
@@ -603,7 +603,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern FMOD_RESULT bnr(FMOD.Channel* channel, [Optional] void* userdata);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int bns(NativeHandle* @this, char* lpszBuf, int nBufLength);
@@ -613,7 +613,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bnt(ek* @this, char* pszDest, int nDestLength, char* pszSrc, int nSrcLength);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* ble(NativeHandle* @this, IAtlStringMgr* pStringMgr);
@@ -653,17 +653,17 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int PathCanonicalizeW(char* pszBuf, char* pszPath);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* bnz(NativeHandle* @this, NativeHandle* lpszPath, NativeHandle* lpszFileName);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* GetPathFromFileName(NativeHandle* @this, NativeHandle* lpszSrc);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void boa(ek* @this, int nBufferLength);
@@ -673,17 +673,17 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int PathRelativePathToW(char* pszPath, char* pszFrom, uint dwAttrFrom, char* pszTo, uint dwAttrTo);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* bob(NativeHandle* @this, NativeHandle* lpszSrc);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern NativeHandle* GetFileNameFromPath(NativeHandle* @this, NativeHandle* lpszSrc);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void boc(CWnd* @this, char* lpszWindowText);
@@ -698,32 +698,32 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int PeekMessageW([Out] tagMSG* lpMsg, [Optional] HWND__* hWnd, uint wMsgFilterMin, uint wMsgFilterMax, uint wRemoveMsg);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int bod(CStdioFile* @this, NativeHandle* pStr);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void boe(CStdioFile* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bof(CStdioFile* @this, char* pStr);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int bog(CStdioFile* @this, char* lpszFileName, uint nOpenFlags, [Optional] CFileException* pError);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void boh(CStdioFile* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern CStdioFile* boi(CStdioFile* @this);
@@ -743,7 +743,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern void srand(uint _Seed);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void boj(NativeHandle* first, NativeHandle* second, NativeHandle* third, NativeHandle* fourth);
@@ -773,7 +773,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern FMOD_RESULT bol(FMOD.System* system, int* driver);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern char* bom(ek* @this, int iChar);
@@ -793,7 +793,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int boo(char* _S1, NativeHandle* _S2);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int bns(NativeHandle* @this, [MarshalAs(UnmanagedType.U2)] char ch, int nStart);
@@ -828,7 +828,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern uint timeKillEvent(uint uTimerID);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U2)]
@@ -839,7 +839,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern int GetDeviceIDFromDrive(int driveIndex);
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("wmvcore.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int WMCreateProfileManager(IWMProfileManager** ppIWMProfileManager);
@@ -864,12 +864,12 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int ResetEvent(void* hEvent);
 
-    [DllImport("", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+    [DllImport("wmvcore.dll", CallingConvention = CallingConvention.StdCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int WMCreateReader(IUnknown* pUnkCert, uint dwRights, IWMReader** ppIReader);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern sbyte* _fullpath(sbyte* _FullPath, sbyte* _Path, uint _SizeInBytes);
@@ -889,17 +889,17 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint waveOutOpen(HWAVEOUT__** phwo, uint uDeviceID, [Out] tWAVEFORMATEX* pwfx, uint dwCallback, uint dwInstance, uint fdwOpen);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern int boq(CSoundVisualizer* @this, sbyte* buffer, uint numBytesFetch);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void bor(CSoundVisualizer* @this);
 
-    [DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [DllImport("SoundEngine.dll", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern CSoundVisualizer* bos(CSoundVisualizer* @this);
@@ -933,7 +933,7 @@ internal partial class Module1 {
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* _getFiberPtrId();
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     public static extern void _amsg_exit(int code);

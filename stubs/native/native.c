@@ -1,10 +1,260 @@
 /*
  * Native stand-in for what the program's native glue and the designer call in Windows itself
- * (user32, kernel32, MFC, the C runtime, ...) and in the modules' own native code. Each called
- * name is exported with the plainest body; memory and string functions of the C runtime hand on
- * to libc. Mono reaches it through the dllmap of each assembly's .config.
+ * (user32, kernel32, winmm, MFC, the C runtime, FMOD, Windows Media, ASPI) and in the modules'
+ * own native code. Each called name is exported with the plainest body. Memory and string
+ * functions of the C runtime hand on to libc: those that libc has under the same name are found
+ * there; those below hand on by hand. Mono reaches this library through the dllmap of each
+ * assembly's .config.
  */
 #include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
 
 /* user32 */
 int64_t LockWindowUpdate(void *hwnd) { return 1; }
+
+/* C runtime: operator new and delete, the checked copies, and wide strings of 16-bit characters */
+void *new(unsigned int size) { return malloc(size); }
+void delete(void *p) { free(p); }
+int memcpy_s(void *dst, unsigned int dstSize, const void *src, unsigned int count)
+{
+    if (count > dstSize) return 34;
+    memcpy(dst, src, count);
+    return 0;
+}
+int memmove_s(void *dst, unsigned int dstSize, const void *src, unsigned int count)
+{
+    if (count > dstSize) return 34;
+    memmove(dst, src, count);
+    return 0;
+}
+uint16_t *wcsstr(const uint16_t *s, const uint16_t *find)
+{
+    for (; *s; s++) {
+        const uint16_t *a = s, *b = find;
+        while (*b && *a == *b) { a++; b++; }
+        if (!*b) return (uint16_t *)s;
+    }
+    return *find ? 0 : (uint16_t *)s;
+}
+int _wtoi(const uint16_t *s)
+{
+    char buf[32];
+    int i = 0;
+    for (; s[i] && i < 31; i++) buf[i] = (char)s[i];
+    buf[i] = 0;
+    return atoi(buf);
+}
+/* generated */
+void * AfxGetModuleState() { return 0; }
+void * AfxGetStringManager() { return 0; }
+int AfxMessageBox() { return 0; }
+void AfxThrowArchiveException() { }
+void AfxThrowInvalidArgException() { }
+void AfxThrowMemoryException() { }
+void AfxThrowOleException() { }
+int CloseHandle() { return 0; }
+void * CreateEventW() { return 0; }
+void * CreateFileW() { return 0; }
+void DDX_Control() { }
+void DDX_Text() { }
+int DeviceIoControl() { return 0; }
+int EnableWindow() { return 0; }
+int FMOD_System_Create() { return 0; }
+int GetDeviceIDFromDrive() { return 0; }
+int GetDriveTypeW() { return 0; }
+void * GetFileNameFromPath() { return 0; }
+int GetLastError() { return 0; }
+void * GetPathFromFileName() { return 0; }
+int GetRandom() { return 0; }
+int GetVersionExW() { return 0; }
+int GetVolumeInformationW() { return 0; }
+int InterlockedDecrement() { return 0; }
+int InterlockedIncrement() { return 0; }
+int MultiByteToWideChar() { return 0; }
+int MyGetASPI32SupportInfo() { return 0; }
+int MySendASPI32Command() { return 0; }
+int PathCanonicalizeW() { return 0; }
+int PathIsRelativeW() { return 0; }
+int PathRelativePathToW() { return 0; }
+int PeekMessageW() { return 0; }
+void PostQuitMessage() { }
+int ResetEvent() { return 0; }
+int SendMessageW() { return 0; }
+int SetEvent() { return 0; }
+void Sleep() { }
+void * SysAllocStringByteLen() { return 0; }
+int SysStringByteLen() { return 0; }
+int VariantCopy() { return 0; }
+int WMCreateProfileManager() { return 0; }
+int WMCreateReader() { return 0; }
+int WaitForSingleObject() { return 0; }
+int WideCharToMultiByte() { return 0; }
+int __CxxDetectRethrow() { return 0; }
+int __CxxExceptionFilter() { return 0; }
+int __CxxQueryExceptionSize() { return 0; }
+int __CxxRegisterExceptionObject() { return 0; }
+void __CxxUnregisterExceptionObject() { }
+int __FrameUnwindFilter() { return 0; }
+void _amsg_exit() { }
+void _app_exit_callback() { }
+void _cexit() { }
+void * _decode_pointer() { return 0; }
+void * _encode_pointer() { return 0; }
+void * _encoded_null() { return 0; }
+void _exit_callback() { }
+void * _fullpath() { return 0; }
+int64_t _time64() { return 0; }
+int _waccess() { return 0; }
+void apu() { }
+void aqd() { }
+void aqf() { }
+void arf() { }
+void asb() { }
+int asg() { return 0; }
+int asm() { return 0; }
+int asp() { return 0; }
+int asq() { return 0; }
+int asr() { return 0; }
+void ath() { }
+void ati() { }
+void atq() { }
+void aun() { }
+void avl() { }
+void awc() { }
+void awg() { }
+void * awj() { return 0; }
+int awu() { return 0; }
+void axb() { }
+int axs() { return 0; }
+void ayv() { }
+void azr() { }
+void bbn() { }
+void bev() { }
+void bgs() { }
+int bgt() { return 0; }
+int bgu() { return 0; }
+int bgv() { return 0; }
+int bgw() { return 0; }
+int bgx() { return 0; }
+int bgy() { return 0; }
+void bhb() { }
+void bia() { }
+int bjb() { return 0; }
+int bjc() { return 0; }
+void bjf() { }
+void bjt() { }
+void bjw() { }
+void bkx() { }
+void * bky() { return 0; }
+int bkz() { return 0; }
+void bla() { }
+void * blb() { return 0; }
+int blc() { return 0; }
+void bld() { }
+void * ble() { return 0; }
+void blg() { }
+int blh() { return 0; }
+void * bli() { return 0; }
+void * blj() { return 0; }
+void * blk() { return 0; }
+void bll() { }
+int blm() { return 0; }
+void bln() { }
+void blo() { }
+int blp() { return 0; }
+int blq() { return 0; }
+void * blr() { return 0; }
+int bls() { return 0; }
+void blt() { }
+void blu() { }
+void * blv() { return 0; }
+int blw() { return 0; }
+int blx() { return 0; }
+int bly() { return 0; }
+int blz() { return 0; }
+int bma() { return 0; }
+int bmb() { return 0; }
+int bmc() { return 0; }
+int bmd() { return 0; }
+int bme() { return 0; }
+int bmf() { return 0; }
+int bmg() { return 0; }
+int bmh() { return 0; }
+int bmj() { return 0; }
+int bmk() { return 0; }
+int bml() { return 0; }
+int bmm() { return 0; }
+int bmn() { return 0; }
+void bmo() { }
+void bmp() { }
+int bmq() { return 0; }
+int64_t bmr() { return 0; }
+int bms() { return 0; }
+void bmt() { }
+void * bmu() { return 0; }
+void * bmv() { return 0; }
+void * bmw() { return 0; }
+void bmx() { }
+void bmy() { }
+void bmz() { }
+void * bna() { return 0; }
+void bnb() { }
+void * bnc() { return 0; }
+void bnd() { }
+void bne() { }
+void bnf() { }
+void * bng() { return 0; }
+void * bnh() { return 0; }
+int bni() { return 0; }
+int bnj() { return 0; }
+int bnk() { return 0; }
+void * bnl() { return 0; }
+void * bnm() { return 0; }
+int bnn() { return 0; }
+void bno() { }
+int bnp() { return 0; }
+int bnq() { return 0; }
+int bnr() { return 0; }
+int bns() { return 0; }
+void bnt() { }
+int bnu() { return 0; }
+int bnv() { return 0; }
+int bnw() { return 0; }
+int bnx() { return 0; }
+int bny() { return 0; }
+void * bnz() { return 0; }
+void boa() { }
+void * bob() { return 0; }
+void boc() { }
+int bod() { return 0; }
+void boe() { }
+void bof() { }
+int bog() { return 0; }
+void boh() { }
+void * boi() { return 0; }
+void boj() { }
+int bok() { return 0; }
+int bol() { return 0; }
+void * bom() { return 0; }
+int bon() { return 0; }
+int boo() { return 0; }
+int bop() { return 0; }
+int boq() { return 0; }
+void bor() { }
+void * bos() { return 0; }
+void bot() { }
+void bou() { }
+void bov() { }
+void bow() { }
+void * get_string() { return 0; }
+int lstrlenA() { return 0; }
+int lstrlenW() { return 0; }
+int mciSendCommandW() { return 0; }
+void terminate() { }
+int timeKillEvent() { return 0; }
+int waveOutClose() { return 0; }
+int waveOutOpen() { return 0; }
+int waveOutPrepareHeader() { return 0; }
+int waveOutUnprepareHeader() { return 0; }
+int waveOutWrite() { return 0; }
