@@ -131,8 +131,8 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
         [Category("Hitbase")]
         public virtual Field Field
         {
-            get { return field; }
-            set { field = value; }
+            get { return this.field; }
+            set { this.field = value; }
         }
 
         [Category("Hitbase")]
