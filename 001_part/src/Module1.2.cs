@@ -1,3 +1,16 @@
+using memory_allocation;
+using CDialog_functions;
+using DDX_functions;
+using MFC_Classes;
+using cd_functions;
+using cf_functions;
+using cl_functions;
+using ModuleDeclarations;
+using Configuration;
+using mmCover;
+using mmCoverLabeling;
+using std;
+using vector_tools;
 using System;
 using System.Runtime.InteropServices;
 
@@ -178,7 +191,7 @@ internal partial class Module1
         HICON__** cursor = (HICON__**)((nint)view + 420);
         // Every override applies only when the hit-test code is 1 (HTCLIENT). Over the frame or
         // scroll bars, the default cursor stays.
-        if (brs(*(int*)((nint)view + 408)) != 0 && nHitTest == 1u)
+        if (brs((CCoverLayout*)*(int*)((nint)view + 408)) != 0 && nHitTest == 1u)
         {
             cursor = (HICON__**)((nint)view + 424);
             // Runs only in this branch, after the cursor has been switched.
@@ -248,7 +261,7 @@ internal partial class Module1
                 bal(b, *(int*)((nint)b + 408) + 1172);
                 break;
             case 22940:
-                brj(*(int*)((nint)b + 408));
+                brj((CCoverLayout*)*(int*)((nint)b + 408));
                 break;
         }
         *(int*)((nint)b + 212) = 0;

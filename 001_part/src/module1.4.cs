@@ -1,3 +1,16 @@
+using memory_allocation;
+using CDialog_functions;
+using DDX_functions;
+using MFC_Classes;
+using cd_functions;
+using cf_functions;
+using cl_functions;
+using ModuleDeclarations;
+using Configuration;
+using mmCover;
+using mmCoverLabeling;
+using std;
+using vector_tools;
 using System;
 using System.Runtime.InteropServices;
 

@@ -46,31 +46,58 @@ int _wtoi(const uint16_t *s)
     return atoi(buf);
 }
 /* generated */
-void * AfxGetModuleState() { return 0; }
+int AfxFindResourceHandle() { return 0; }
+int AfxGetModuleState() { return 0; }
 void * AfxGetStringManager() { return 0; }
 int AfxMessageBox() { return 0; }
 void AfxThrowArchiveException() { }
 void AfxThrowInvalidArgException() { }
 void AfxThrowMemoryException() { }
 void AfxThrowOleException() { }
+void AfxWriteStringLength() { }
+int CheckMenuItem() { return 0; }
+int CheckMenuRadioItem() { return 0; }
 int CloseHandle() { return 0; }
+int CombineRgn() { return 0; }
+int CreateBrushIndirect() { return 0; }
+int CreateEllipticRgn() { return 0; }
 void * CreateEventW() { return 0; }
 void * CreateFileW() { return 0; }
+int CreateFontIndirectW() { return 0; }
+int CreateRectRgn() { return 0; }
+int CreateSolidBrush() { return 0; }
+int DDV_MinMaxInt() { return 0; }
 void DDX_Control() { }
-void DDX_Text() { }
+int DDX_Text() { return 0; }
+int DPtoLP() { return 0; }
 int DeviceIoControl() { return 0; }
-int EnableWindow() { return 0; }
+int Ellipse() { return 0; }
+int EnableMenuItem() { return 0; }
+void EnableWindow() { }
+int EqualRect() { return 0; }
 int FMOD_System_Create() { return 0; }
+int FillRgn() { return 0; }
+int GetCurrentObject() { return 0; }
+int GetDC() { return 0; }
+int GetDeviceCaps() { return 0; }
 int GetDeviceIDFromDrive() { return 0; }
 int GetDriveTypeW() { return 0; }
 void * GetFileNameFromPath() { return 0; }
 int GetLastError() { return 0; }
 void * GetPathFromFileName() { return 0; }
 int GetRandom() { return 0; }
+int GetStockObject() { return 0; }
+int GetSubMenu() { return 0; }
+int GetTextMetricsW() { return 0; }
 int GetVersionExW() { return 0; }
 int GetVolumeInformationW() { return 0; }
 int InterlockedDecrement() { return 0; }
 int InterlockedIncrement() { return 0; }
+void InvalidateRect() { }
+int LPtoDP() { return 0; }
+void * LoadCursorW() { return 0; }
+int LoadMenuW() { return 0; }
+int ModifyMenuW() { return 0; }
 int MultiByteToWideChar() { return 0; }
 int MyGetASPI32SupportInfo() { return 0; }
 int MySendASPI32Command() { return 0; }
@@ -79,12 +106,18 @@ int PathIsRelativeW() { return 0; }
 int PathRelativePathToW() { return 0; }
 int PeekMessageW() { return 0; }
 void PostQuitMessage() { }
+int PtInRect() { return 0; }
+int Rectangle() { return 0; }
+int ReleaseDC() { return 0; }
 int ResetEvent() { return 0; }
 int SendMessageW() { return 0; }
+int SetCurrentDirectoryW() { return 0; }
+int SetCursor() { return 0; }
 int SetEvent() { return 0; }
 void Sleep() { }
 void * SysAllocStringByteLen() { return 0; }
 int SysStringByteLen() { return 0; }
+int UnionRect() { return 0; }
 int VariantCopy() { return 0; }
 int WMCreateProfileManager() { return 0; }
 int WMCreateReader() { return 0; }
@@ -104,33 +137,72 @@ void * _encode_pointer() { return 0; }
 void * _encoded_null() { return 0; }
 void _exit_callback() { }
 void * _fullpath() { return 0; }
+int _invalid_parameter_noinfo() { return 0; }
 int64_t _time64() { return 0; }
 int _waccess() { return 0; }
+void * aki() { return 0; }
+void akk() { }
+void * alu() { return 0; }
+void alx() { }
+void anl() { }
+void aob() { }
+int aor() { return 0; }
+void apd() { }
+int ape() { return 0; }
+void apo() { }
+int app() { return 0; }
 void apu() { }
+void apz() { }
 void aqd() { }
 void aqf() { }
 void arf() { }
 void asb() { }
-int asg() { return 0; }
-int asm() { return 0; }
-int asp() { return 0; }
+void * asf() { return 0; }
+void * asg() { return 0; }
+void * asi() { return 0; }
+void * asj() { return 0; }
+void * asl() { return 0; }
+void * asm() { return 0; }
+void * aso() { return 0; }
+void * asp() { return 0; }
 int asq() { return 0; }
 int asr() { return 0; }
+void * asw() { return 0; }
 void ath() { }
 void ati() { }
 void atq() { }
 void aun() { }
 void avl() { }
+void avv() { }
+void avy() { }
 void awc() { }
 void awg() { }
 void * awj() { return 0; }
 int awu() { return 0; }
 void axb() { }
 int axs() { return 0; }
+void ayg() { }
 void ayv() { }
+int ayx() { return 0; }
+int azg() { return 0; }
+void * azp() { return 0; }
 void azr() { }
+void azx() { }
+int bal() { return 0; }
+void bbb() { }
 void bbn() { }
+int bbt() { return 0; }
+void bce() { }
+void bcj() { }
+void bdl() { }
+void * bdv() { return 0; }
+void bec() { }
+void bel() { }
+void * bem() { return 0; }
 void bev() { }
+void * bey() { return 0; }
+void * bff() { return 0; }
+void * bfj() { return 0; }
 void bgs() { }
 int bgt() { return 0; }
 int bgu() { return 0; }
@@ -140,6 +212,7 @@ int bgx() { return 0; }
 int bgy() { return 0; }
 void bhb() { }
 void bia() { }
+int biq() { return 0; }
 int bjb() { return 0; }
 int bjc() { return 0; }
 void bjf() { }
@@ -179,8 +252,9 @@ int bmc() { return 0; }
 int bmd() { return 0; }
 int bme() { return 0; }
 int bmf() { return 0; }
-int bmg() { return 0; }
-int bmh() { return 0; }
+void bmg() { }
+void bmh() { }
+void bmi() { }
 int bmj() { return 0; }
 int bmk() { return 0; }
 int bml() { return 0; }
@@ -208,15 +282,15 @@ void * bng() { return 0; }
 void * bnh() { return 0; }
 int bni() { return 0; }
 int bnj() { return 0; }
-int bnk() { return 0; }
+void * bnk() { return 0; }
 void * bnl() { return 0; }
 void * bnm() { return 0; }
 int bnn() { return 0; }
-void bno() { }
+void * bno() { return 0; }
 int bnp() { return 0; }
 int bnq() { return 0; }
 int bnr() { return 0; }
-int bns() { return 0; }
+void * bns() { return 0; }
 void bnt() { }
 int bnu() { return 0; }
 int bnv() { return 0; }
@@ -247,6 +321,67 @@ void bot() { }
 void bou() { }
 void bov() { }
 void bow() { }
+void * bpr() { return 0; }
+void * bpz() { return 0; }
+void * bqh() { return 0; }
+void bql() { }
+void bqm() { }
+void bqv() { }
+void bqx() { }
+int brw() { return 0; }
+int brx() { return 0; }
+void bti() { }
+void btj() { }
+int btm() { return 0; }
+void * bum() { return 0; }
+void * buq() { return 0; }
+void * bve() { return 0; }
+void * bvf() { return 0; }
+void * bvt() { return 0; }
+void * bvz() { return 0; }
+void bwg() { }
+void bwh() { }
+int bzn() { return 0; }
+void bzo() { }
+int bzp() { return 0; }
+int ccq() { return 0; }
+void * cct() { return 0; }
+int ccv() { return 0; }
+void * cdb() { return 0; }
+int cdf() { return 0; }
+int cdh() { return 0; }
+void cdi() { }
+void cdq() { }
+int cdr() { return 0; }
+int cds() { return 0; }
+void cdv() { }
+int cdx() { return 0; }
+int cdy() { return 0; }
+void cea() { }
+void * ced() { return 0; }
+int cee() { return 0; }
+void cen() { }
+void * cev() { return 0; }
+void cfa() { }
+int cfg() { return 0; }
+void * cfn() { return 0; }
+int cfo() { return 0; }
+void * cfr() { return 0; }
+int cft() { return 0; }
+int cfw() { return 0; }
+int cgd() { return 0; }
+int cge() { return 0; }
+void * cgm() { return 0; }
+void cgr() { }
+void cgw() { }
+int cgx() { return 0; }
+void cgz() { }
+void cha() { }
+void chb() { }
+void chx() { }
+int cia() { return 0; }
+void * cie() { return 0; }
+void * cih() { return 0; }
 void * get_string() { return 0; }
 int lstrlenA() { return 0; }
 int lstrlenW() { return 0; }
