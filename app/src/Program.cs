@@ -41,6 +41,7 @@ static class Program
 class MainForm : Form
 {
     readonly MainWindowCDUserControl mainWindow = new MainWindowCDUserControl { Dock = DockStyle.Fill };
+    readonly PropertyGrid propertyGrid = new PropertyGrid { Dock = DockStyle.Right, Width = 240, Visible = false };
     readonly DataBase db;
     readonly CD cd;
     ToolboxFieldsForm toolbox;
@@ -50,8 +51,10 @@ class MainForm : Form
         this.db = db;
         this.cd = cd;
         Text = Application.ProductName + " - " + cd.Artist + " - " + cd.Title;
-        ClientSize = new Size(800, 560);
+        ClientSize = new Size(900, 560);
         Controls.Add(mainWindow);
+        Controls.Add(propertyGrid);
+        mainWindow.PropertyGrid = propertyGrid;
 
         var menu = new MenuStrip();
         var file = (ToolStripMenuItem)menu.Items.Add("&File");
@@ -96,11 +99,12 @@ class MainForm : Form
     }
 
     /// <summary>
-    /// The toolbox stands beside the window while design mode is on.
+    /// The toolbox stands beside the window and the property grid in it while design mode is on.
     /// </summary>
     void SetDesignMode(bool on)
     {
         mainWindow.SetDesignMode(on);
+        propertyGrid.Visible = on;
         if (on && toolbox == null)
         {
             toolbox = new ToolboxFieldsForm(mainWindow);
