@@ -172,11 +172,7 @@ namespace Quanorel.Hitbase.DataBaseEngine
         public string GetNameOfField(Field field)
         {
             // A user field shows the caption that the catalogue gives it.
-            UserField userField = null;
-            if (Master != null && field >= Field.User1 && field <= Field.User5)
-                userField = Master.UserCDFields[field - Field.User1];
-            if (Master != null && field >= Field.UserTrackField1 && field <= Field.UserTrackField5)
-                userField = Master.UserTrackFields[field - Field.UserTrackField1];
+            UserField userField = Master == null ? null : GetUserField(field);
             if (!string.IsNullOrEmpty(userField?.Name))
                 return userField.Name;
             return StringTable.ResourceManager.GetString(field.ToString(), StringTable.Culture);
@@ -187,9 +183,20 @@ namespace Quanorel.Hitbase.DataBaseEngine
         /// </summary>
         public UserFieldType GetUserFieldType(Field field)
         {
+            return GetUserField(field).Type;
+        }
+
+        /// <summary>
+        /// The user field of the catalogue behind a CD (User1 to User5) or track (UserTrackField1
+        /// to 5) field; null for any other field.
+        /// </summary>
+        UserField GetUserField(Field field)
+        {
+            if (field >= Field.User1 && field <= Field.User5)
+                return Master.UserCDFields[field - Field.User1];
             if (field >= Field.UserTrackField1 && field <= Field.UserTrackField5)
-                return Master.UserTrackFields[field - Field.UserTrackField1].Type;
-            return Master.UserCDFields[field - Field.User1].Type;
+                return Master.UserTrackFields[field - Field.UserTrackField1];
+            return null;
         }
 
         /// <summary>

@@ -82,14 +82,22 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 
         public void AddDelete(HitbaseControl ctl)
         {
-            Add(new UndoAction
+            Add(DeleteAction(ctl));
+        }
+
+        /// <summary>
+        /// What brings a deleted control back: its copy, its parent and its place there.
+        /// </summary>
+        static UndoAction DeleteAction(HitbaseControl ctl)
+        {
+            return new UndoAction
             {
                 Type = ActionType.Delete,
                 ControlID = ctl.ControlID,
                 ParentID = ctl.Parent == null ? 0 : ctl.Parent.ControlID,
                 Index = ctl.GetControl().Parent == null ? -1 : ctl.GetControl().Parent.Controls.GetChildIndex(ctl.GetControl()),
                 Stream = Serialize(ctl)
-            });
+            };
         }
 
         public void AddPropertyChange(int controlID, string property, object oldValue)
@@ -149,10 +157,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
             switch (action.Type)
             {
                 case ActionType.New:
-                    UndoAction delete = new UndoAction { Type = ActionType.Delete, ControlID = action.ControlID };
-                    delete.ParentID = ctl.Parent == null ? 0 : ctl.Parent.ControlID;
-                    delete.Index = ctl.GetControl().Parent.Controls.GetChildIndex(ctl.GetControl());
-                    delete.Stream = Serialize(ctl);
+                    UndoAction delete = DeleteAction(ctl);
                     dlg.DeleteHitbaseControlWithChilds(ctl.Parent, ctl);
                     return delete;
                 case ActionType.Delete:
