@@ -21,6 +21,20 @@ public class ConvertDataSetTests
     }
 
     [Fact]
+    public void LoanedCDRowReadsBackItsDates()
+    {
+        var ds = new ConvertDataSet();
+        var row = ds.LoanedCD.NewLoanedCDRow();
+        row.CDID = 3;
+        row.LoanedDate = new System.DateTime(2026, 5, 1);
+        row.ReturnDate = new System.DateTime(2026, 6, 15);
+        ds.LoanedCD.AddLoanedCDRow(row);
+
+        Assert.Equal(new System.DateTime(2026, 5, 1), ds.LoanedCD[0].LoanedDate);
+        Assert.Equal(new System.DateTime(2026, 6, 15), ds.LoanedCD[0].ReturnDate);
+    }
+
+    [Fact]
     public void ParticipantRowReadsBackItsValuesWithANewKey()
     {
         var ds = new ConvertDataSet();

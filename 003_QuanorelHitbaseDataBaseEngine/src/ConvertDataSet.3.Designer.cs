@@ -987,11 +987,11 @@ namespace Quanorel.Hitbase.DataBaseEngine {
                 base.Columns.Add(this.columnCDID);
                 this.columnComment = new global::System.Data.DataColumn("Comment", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnComment);
-                this.columnLoanedDate = new global::System.Data.DataColumn("LoanedDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnLoanedDate = new global::System.Data.DataColumn("LoanedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLoanedDate);
                 this.columnLoanedTo = new global::System.Data.DataColumn("LoanedTo", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLoanedTo);
-                this.columnReturnDate = new global::System.Data.DataColumn("ReturnDate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnReturnDate = new global::System.Data.DataColumn("ReturnDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnReturnDate);
                 this.columnCDID.AllowDBNull = false;
             }
