@@ -109,13 +109,22 @@ public class TrackListTests
     [Fact]
     public void SearchFindsTheNextMatchAndWrapsAround()
     {
-        using (var d = new Designer())
+        using (var d = new Designer(sampler: true))
         {
+            // The third track has no artist, so its cell in the sampler's Artist column is empty.
+            Catalogue.Execute(d.Db, "UPDATE [Track] SET [ArtistID] = NULL WHERE [TrackNumber] = 3");
+            d.Window.SetDataSource(d.Db, d.Db.GetCDByIdentity("0815"));
             var trackList = (HitbaseTrackList)d.Place(ControlToolEnum.TrackList);
             Assert.True(trackList.Search("two"));
             Assert.Equal(new[] { 1 }, trackList.SelectedIndices);
             Assert.True(trackList.Search("ONE"));
             Assert.Equal(new[] { 0 }, d.Window.SelectedTracks);
+
+            // The message that nothing was found is closed as soon as it shows.
+            var timer = new Timer { Interval = 200, Enabled = true };
+            timer.Tick += delegate { foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != d.Form).ToList()) form.Close(); };
+            Assert.False(trackList.Search("nowhere"));
+            timer.Dispose();
         }
     }
 }

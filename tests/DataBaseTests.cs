@@ -26,6 +26,39 @@ public class DataBaseTests
     }
 
     [Fact]
+    public void ASavedCDIsReadBackWithItsEditsAndNewNames()
+    {
+        DataBase db = Catalogue.Create();
+        CD cd = db.GetCDByIdentity("0815");
+        cd.Title = "Second Album";
+        cd.Composer = "";
+        cd.Category = "Jazz";
+        cd.Medium = "Vinyl";
+        cd.FrontCover = "front.png";
+        cd.Tracks[1].Title = "Two (edit)";
+        cd.Tracks[1].Artist = "New Guest";
+        cd.Tracks.RemoveAt(2);
+        db.SaveCD(cd);
+        db.SaveCD(new CD { Identity = "0816", Title = "Added", Tracks = { new Track { Title = "Only" } } });
+
+        var again = new DataBase();
+        again.Open(db.Connection.ConnectionString.Substring("Data Source=".Length), false, false);
+        CD read = again.GetCDByIdentity("0815");
+        Assert.Equal("Second Album", read.Title);
+        Assert.Equal("The Band", read.Artist);
+        Assert.Equal("", read.Composer);
+        Assert.Equal("Jazz", read.Category);
+        Assert.Equal("Vinyl", read.Medium);
+        Assert.Equal("front.png", read.FrontCover);
+        Assert.Equal(new[] { "One", "Two (edit)" }, read.Tracks.Select(t => t.Title));
+        Assert.Equal("New Guest", read.Tracks[1].Artist);
+        Assert.Equal(95000, read.Tracks[1].Length);
+        Assert.Equal("Only", again.GetCDByIdentity("0816").Tracks.Single().Title);
+        Assert.Equal(new[] { "Jazz", "Rock" }, again.AvailableCategories);
+        again.Close();
+    }
+
+    [Fact]
     public void UserFieldsComeFromTheCatalogue()
     {
         DataBase db = Catalogue.Create();

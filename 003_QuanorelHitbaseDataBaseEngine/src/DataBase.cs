@@ -81,7 +81,7 @@ namespace Quanorel.Hitbase.DataBaseEngine
 
         static string Text(object value)
         {
-            return value == DBNull.Value ? null : Convert.ToString(value);
+            return value == DBNull.Value ? "" : Convert.ToString(value);
         }
 
         static int Number(object value)
@@ -164,6 +164,55 @@ namespace Quanorel.Hitbase.DataBaseEngine
                 }
             }
             return cd;
+        }
+
+        /// <summary>
+        /// Writes the CD and its tracks into the catalogue: its row (a new one for a CD with no ID)
+        /// and its tracks in their order. An artist, composer, category or medium that the
+        /// catalogue doesn't have yet is added under its name.
+        /// </summary>
+        public void SaveCD(CD cd)
+        {
+            object Execute(string sql, params object[] values)
+            {
+                var command = new SqlCeCommand(sql, Connection);
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.Add(new SqlCeParameter("@p" + i, values[i]));
+                return command.ExecuteScalar();
+            }
+            object ID(string table, string name)
+            {
+                if (string.IsNullOrEmpty(name))
+                    return null;
+                return Execute("SELECT [" + table + "ID] FROM [" + table + "] WHERE [Name] = @p0", name)
+                    ?? Execute("INSERT INTO [" + table + "] ([Name]) VALUES (@p0); SELECT last_insert_rowid()", name);
+            }
+
+            object[] cdValues = { cd.Identity, cd.Title, ID("PersonGroup", cd.Artist), ID("PersonGroup", cd.Composer), cd.Sampler, cd.OriginalCD,
+                ID("Category", cd.Category), ID("Medium", cd.Medium), cd.Comment, cd.Copyright, cd.Date, cd.Codes, cd.ArchiveNumber, cd.YearRecorded,
+                cd.Location, cd.Language, cd.Rating, cd.Price, cd.Label, cd.UPC, cd.Homepage, cd.FrontCover, cd.BackCover, cd.LabelCover,
+                cd.User1, cd.User2, cd.User3, cd.User4, cd.User5, cd.ID };
+            string cdColumns = "[Identity], [Title], [ArtistID], [ComposerID], [IsSampler], [IsOriginal], [CategoryID], [MediumID], [Comment], [Copyright], [Date], [Codes], " +
+                "[ArchiveNumber], [YearRecorded], [Location], [Language], [Rating], [Price], [Label], [UPC], [URL], [FrontCover], [BackCover], [LabelCover], [User1], [User2], [User3], [User4], [User5]";
+            if (cd.ID == 0)
+                cd.ID = Convert.ToInt32(Execute("INSERT INTO [CD] (" + cdColumns + ") VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, " +
+                    "@p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21, @p22, @p23, @p24, @p25, @p26, @p27, @p28); SELECT last_insert_rowid()", cdValues));
+            else
+                Execute("UPDATE [CD] SET (" + cdColumns + ") = (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, " +
+                    "@p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21, @p22, @p23, @p24, @p25, @p26, @p27, @p28) WHERE [CDID] = @p29", cdValues);
+
+            // The tracks are written anew, numbered in their order.
+            Execute("DELETE FROM [Track] WHERE [CDID] = @p0", cd.ID);
+            for (int i = 0; i < cd.Tracks.Count; i++)
+            {
+                Track track = cd.Tracks[i];
+                track.ID = Convert.ToInt32(Execute("INSERT INTO [Track] ([CDID], [TrackNumber], [Title], [ArtistID], [ComposerID], [Length], [Bpm], [SoundFile], [Codes], [CategoryID], " +
+                    "[Comment], [Lyrics], [YearRecorded], [Rating], [Language], [User1], [User2], [User3], [User4], [User5]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, " +
+                    "@p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, @p19); SELECT last_insert_rowid()",
+                    cd.ID, i + 1, track.Title, ID("PersonGroup", track.Artist), ID("PersonGroup", track.Composer), track.Length, track.Bpm, track.Soundfile,
+                    track.Codes, ID("Category", track.Category), track.Comment, track.Lyrics, track.YearRecorded, track.Rating, track.Language,
+                    track.User[0], track.User[1], track.User[2], track.User[3], track.User[4]));
+            }
         }
 
         /// <summary>

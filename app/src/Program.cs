@@ -58,7 +58,7 @@ class MainForm : Form
 
         var menu = new MenuStrip();
         var file = (ToolStripMenuItem)menu.Items.Add("&File");
-        file.DropDownItems.Add("&Save CD", null, delegate { mainWindow.Save(); });
+        file.DropDownItems.Add("&Save CD", null, delegate { if (mainWindow.Save()) db.SaveCD(cd); });
         file.DropDownItems.Add("Save design in catalogue...", null, delegate { mainWindow.SaveDialogDesign(); });
         file.DropDownItems.Add("Open design from catalogue", null, delegate { mainWindow.OpenDialogDesign(CategoryId); });
         file.DropDownItems.Add("Save design file...", null, delegate { WithFile(new SaveFileDialog(), f => mainWindow.SaveDialogToFilename(f)); });
