@@ -1,7 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Win32;
+using Quanorel.Hitbase.Configuration;
 using Quanorel.Hitbase.DataBaseEngine;
+
+[assembly: LeavesNoTrace]
 
 /// <summary>
 /// A new catalogue file in a temp folder, with one CD of three tracks.
@@ -11,7 +18,7 @@ public static class Catalogue
     public static DataBase Create(string identity = "0815", bool sampler = false)
     {
         var db = new DataBase();
-        db.Open(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".hdb"), false, false);
+        db.Open(TempFile(".hdb"), false, false);
         Execute(db, "INSERT INTO [PersonGroup] ([Name]) VALUES ('The Band'), ('Guest'), ('Composer One')");
         Execute(db, "INSERT INTO [Category] ([Name]) VALUES ('Rock'), ('Jazz')");
         Execute(db, "INSERT INTO [Role] ([Name]) VALUES ('Guitar')");
@@ -20,8 +27,50 @@ public static class Catalogue
         return db;
     }
 
+    public static readonly List<string> TempFiles = new List<string>();
+
+    /// <summary>
+    /// A new file name in the temp folder; the file is deleted after the test.
+    /// </summary>
+    public static string TempFile(string extension)
+    {
+        TempFiles.Add(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension));
+        return TempFiles.Last();
+    }
+
     public static void Execute(DataBase db, string sql)
     {
         new SqlCeCommand(sql, db.Connection).ExecuteNonQuery();
+    }
+}
+
+/// <summary>
+/// Puts the program's settings back as they were before each test and deletes the test's temp files.
+/// </summary>
+[AttributeUsage(AttributeTargets.Assembly)]
+public class LeavesNoTraceAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+{
+    Dictionary<string, object> settings;
+
+    public override void Before(MethodInfo methodUnderTest)
+    {
+        using (RegistryKey key = Registry.CurrentUser.OpenSubKey(Global.HitbaseRegistryKey))
+            settings = key?.GetValueNames().ToDictionary(name => name, name => key.GetValue(name));
+    }
+
+    public override void After(MethodInfo methodUnderTest)
+    {
+        if (settings == null)
+            Registry.CurrentUser.DeleteSubKeyTree(Global.HitbaseRegistryKey, false);
+        else
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Global.HitbaseRegistryKey))
+            {
+                foreach (string name in key.GetValueNames())
+                    key.DeleteValue(name);
+                foreach (var setting in settings)
+                    key.SetValue(setting.Key, setting.Value);
+            }
+        Catalogue.TempFiles.ForEach(File.Delete);
+        Catalogue.TempFiles.Clear();
     }
 }

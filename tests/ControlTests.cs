@@ -156,7 +156,7 @@ public class CoverAndParticipantsTests
             var label = (ChoosePictureButton)d.Place(ControlToolEnum.Field, Field.LabelCover).GetControl();
             int changes = 0;
             d.Window.OnCDCoverChanged = (sender, e) => changes++;
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+            string file = Catalogue.TempFile(".png");
             new System.Drawing.Bitmap(4, 4).Save(file);
 
             label.ImageFilename = file;
