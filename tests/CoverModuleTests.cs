@@ -49,8 +49,10 @@ public unsafe class CoverModuleTests
         CoverModule::MFC_Classes.CArchive archive;
         archive.m_nMode = 2;
         Assert.Equal(1, M.IsStoring(&archive));
+        Assert.Equal(0, M.bvj(&archive));
         archive.m_nMode = 3;
         Assert.Equal(0, M.IsStoring(&archive));
+        Assert.Equal(1, M.bvj(&archive));
     }
 
     [Fact]
@@ -101,5 +103,12 @@ public unsafe class CoverModuleTests
         Assert.True(iterator._Myproxy == &aux);
         columns._Myfirst = null;
         Assert.Equal(0u, M.GetColumnCapacity(&columns));
+
+        // The module steps over its label forms 28 bytes at a time.
+        var forms = (CoverModule::mmCoverLabeling.CCoverZweckform*)Marshal.AllocHGlobal(28 * 4);
+        std.ck labelForms;
+        labelForms._Myfirst = forms;
+        labelForms._Mylast = (CoverModule::mmCoverLabeling.CCoverZweckform*)((byte*)forms + 28 * 4);
+        Assert.Equal(4u, M.GetZweckformCount(&labelForms));
     }
 }

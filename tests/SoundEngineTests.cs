@@ -74,4 +74,33 @@ public unsafe class SoundEngineTests
         Assert.Equal(SoundEngine::b.Progress.State.NotStarted, M.LoadProgress);
         Assert.Equal(0, M.ExitHandled);
     }
+
+    [Fact]
+    public void ReferenceCountsLoadingAndTheVirtualCDFile()
+    {
+        byte* wmaPlay = Pattern(1100, 0);
+        *(int*)(wmaPlay + 20) = 5;
+        Assert.Equal(6u, M.AddRefWmaPlay((SoundEngine::CWMAPlay*)wmaPlay));
+        Assert.Equal(5u, M.ReleaseWmaPlay((SoundEngine::CWMAPlay*)wmaPlay));
+        Assert.Equal(5, *(int*)(wmaPlay + 20));
+
+        SoundEngine::b.LanguageSupport support;
+        M.CreateNativeHandle(&support);
+        int references = M.aog;
+        M.LoadNativeModule(&support);
+        Assert.Equal(references + 1, M.aog);
+        M.CleanupAfterLoadFailure(&support, new Exception("load"));
+        Assert.Equal(references, M.aog);
+        M.FreeNativeHandle(&support);
+
+        // The virtual CD's file name is the string at offset 48.
+        byte* virtualCD = Pattern(64, 0);
+        fixed (char* existing = typeof(SoundEngineTests).Assembly.Location, missing = "/no/such/file")
+        {
+            *(char**)(virtualCD + 48) = existing;
+            Assert.Equal(1, M.IsVirtualCDReady((SoundEngine::CVirtualCD*)virtualCD));
+            *(char**)(virtualCD + 48) = missing;
+            Assert.Equal(0, M.IsVirtualCDReady((SoundEngine::CVirtualCD*)virtualCD));
+        }
+    }
 }

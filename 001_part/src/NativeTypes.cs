@@ -158,10 +158,11 @@ namespace MFC_Classes
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    [StructLayout(LayoutKind.Explicit, Size = 32)]
     [NativeCppClass]
     internal unsafe struct CArchive
     {
+        [FieldOffset(24)]
         internal int m_nMode;
     }
 
@@ -379,13 +380,13 @@ namespace cf_functions
         internal int m_SelectOffsetY;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    [StructLayout(LayoutKind.Sequential, Size = 28)]
     [NativeCppClass]
     internal unsafe struct CCoverFormat
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 12)]
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
     [NativeCppClass]
     internal unsafe struct CCoverFrame
     {
@@ -465,7 +466,7 @@ namespace mmCover
 
 namespace mmCoverLabeling
 {
-    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    [StructLayout(LayoutKind.Sequential, Size = 28)]
     [NativeCppClass]
     internal unsafe struct CCoverZweckform
     {
@@ -822,7 +823,7 @@ namespace vector_tools
     {
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 204)]
+    [StructLayout(LayoutKind.Sequential, Size = 200)]
     [NativeCppClass]
     internal unsafe struct CCoverTextBox
     {

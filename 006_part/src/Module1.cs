@@ -950,7 +950,7 @@ internal partial class Module1 {
     [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern void bot(string message, System.Exception pEx);
+    public static extern void bot(string message, [MarshalAs(UnmanagedType.IUnknown)] System.Exception pEx);
 
     [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -965,7 +965,7 @@ internal partial class Module1 {
     [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern void bov(System.Exception m, System.Exception p);
+    public static extern void bov([MarshalAs(UnmanagedType.IUnknown)] System.Exception m, [MarshalAs(UnmanagedType.IUnknown)] System.Exception p);
 
     [DllImport("msvcr80.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]

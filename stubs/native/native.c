@@ -9,6 +9,8 @@
 #include <stdint.h>
 #include <stdlib.h>
 #include <string.h>
+#include <time.h>
+#include <unistd.h>
 
 /* user32 */
 int64_t LockWindowUpdate(void *hwnd) { return 1; }
@@ -91,8 +93,8 @@ int GetSubMenu() { return 0; }
 int GetTextMetricsW() { return 0; }
 int GetVersionExW() { return 0; }
 int GetVolumeInformationW() { return 0; }
-int InterlockedDecrement() { return 0; }
-int InterlockedIncrement() { return 0; }
+int InterlockedDecrement(int *addend) { return __atomic_sub_fetch(addend, 1, __ATOMIC_SEQ_CST); }
+int InterlockedIncrement(int *addend) { return __atomic_add_fetch(addend, 1, __ATOMIC_SEQ_CST); }
 void InvalidateRect() { }
 int LPtoDP() { return 0; }
 void * LoadCursorW() { return 0; }
@@ -132,14 +134,35 @@ int __FrameUnwindFilter() { return 0; }
 void _amsg_exit() { }
 void _app_exit_callback() { }
 void _cexit() { }
-void * _decode_pointer() { return 0; }
-void * _encode_pointer() { return 0; }
+void * _decode_pointer(void *p) { return p; }
+void * _encode_pointer(void *p) { return p; }
 void * _encoded_null() { return 0; }
 void _exit_callback() { }
 void * _fullpath() { return 0; }
 int _invalid_parameter_noinfo() { return 0; }
-int64_t _time64() { return 0; }
-int _waccess() { return 0; }
+int64_t _time64(int64_t *t)
+{
+    time_t now = time(0);
+    if (t) *t = now;
+    return now;
+}
+int _waccess(const uint16_t *path, int mode)
+{
+    /* The path from UTF-16 to UTF-8; Windows' access modes have POSIX's values. */
+    char buf[4096];
+    size_t n = 0;
+    for (; *path && n < sizeof buf - 4; path++) {
+        uint32_t c = *path;
+        if (c >= 0xD800 && c < 0xDC00 && path[1] >= 0xDC00 && path[1] < 0xE000)
+            c = 0x10000 + ((c - 0xD800) << 10) + (*++path - 0xDC00);
+        if (c < 0x80) buf[n++] = c;
+        else if (c < 0x800) { buf[n++] = 0xC0 | c >> 6; buf[n++] = 0x80 | (c & 0x3F); }
+        else if (c < 0x10000) { buf[n++] = 0xE0 | c >> 12; buf[n++] = 0x80 | (c >> 6 & 0x3F); buf[n++] = 0x80 | (c & 0x3F); }
+        else { buf[n++] = 0xF0 | c >> 18; buf[n++] = 0x80 | (c >> 12 & 0x3F); buf[n++] = 0x80 | (c >> 6 & 0x3F); buf[n++] = 0x80 | (c & 0x3F); }
+    }
+    buf[n] = 0;
+    return access(buf, mode);
+}
 void * aki() { return 0; }
 void akk() { }
 void * alu() { return 0; }
@@ -229,7 +252,7 @@ void * ble() { return 0; }
 void blg() { }
 int blh() { return 0; }
 void * bli() { return 0; }
-void * blj() { return 0; }
+void * blj(void **s) { return *s; }
 void * blk() { return 0; }
 void bll() { }
 int blm() { return 0; }
