@@ -15,6 +15,7 @@ public sealed class Designer : IDisposable
 {
     public readonly Form Form = new Form { ClientSize = new Size(800, 600) };
     public readonly MainWindowCDUserControl Window = new MainWindowCDUserControl { Dock = DockStyle.Fill };
+    public readonly HitbasePropertyGrid Grid = new HitbasePropertyGrid { Dock = DockStyle.Right };
     public readonly DataBase Db;
     public readonly CD Cd;
 
@@ -23,6 +24,8 @@ public sealed class Designer : IDisposable
         Db = Catalogue.Create("0815", sampler);
         Cd = Db.GetCDByIdentity("0815");
         Form.Controls.Add(Window);
+        Form.Controls.Add(Grid);
+        Window.PropertyGrid = Grid;
         Form.Show();
         Window.SetDataSource(Db, Cd);
         Quanorel.Hitbase.Configuration.Settings.SetValue("DontShowDesignModeInfo", "True");

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
 using Quanorel.Hitbase.DataBaseEngine;
@@ -271,6 +272,53 @@ public class MainWindowTests
 
             d.Window.AutoArrangeChilds();
             Assert.True(second.GetControl().TabIndex < first.GetControl().TabIndex);
+        }
+    }
+
+    static void Mouse(Control control, string method, int x, int y)
+    {
+        typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
+    }
+
+    [Fact]
+    public void ALassoSelectionAlignsToTheFirstControlItTook()
+    {
+        using (var d = new Designer())
+        {
+            var first = d.Place(ControlToolEnum.Label, x: 80, y: 100);
+            var second = d.Place(ControlToolEnum.Label, x: 160, y: 200);
+            Cursor.Position = d.Window.PointToScreen(new Point(1, 1));
+            Mouse(d.Window, "OnMouseDown", 1, 1);
+            Mouse(d.Window, "OnMouseMove", 400, 400);
+            Mouse(d.Window, "OnMouseUp", 400, 400);
+            Assert.Equal(2, d.Window.GetSelectedControls().Count);
+
+            d.Window.AlignSelection(Alignment.Left);
+            Assert.Equal(80, first.Left);
+            Assert.Equal(80, second.Left);
+        }
+    }
+
+    [Fact]
+    public void UndoOfAGridEditBringsBackTheOldValueAndRedoTheNewOne()
+    {
+        using (var d = new Designer())
+        {
+            var label = d.Place(ControlToolEnum.Label, x: 80, y: 100);
+            label.SetActive();
+            GridItem root = d.Grid.SelectedGridItem;
+            while (root.Parent != null)
+                root = root.Parent;
+            GridItem left = root.GridItems.Cast<GridItem>().SelectMany(category => category.GridItems.Cast<GridItem>()).Single(item => item.Label == "Left");
+            // The grid's own edit, as the text typed into its row sets it.
+            object[] arguments = { 250, null };
+            left.GetType().GetMethod("SetValue", new[] { typeof(object), typeof(string).MakeByRefType() }).Invoke(left, arguments);
+            Assert.Equal(250, label.Left);
+
+            d.Window.Undo(1);
+            Assert.Equal(80, label.Left);
+            d.Window.Redo(1);
+            Assert.Equal(250, label.Left);
         }
     }
 }

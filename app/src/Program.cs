@@ -41,7 +41,7 @@ static class Program
 class MainForm : Form
 {
     readonly MainWindowCDUserControl mainWindow = new MainWindowCDUserControl { Dock = DockStyle.Fill };
-    readonly PropertyGrid propertyGrid = new PropertyGrid { Dock = DockStyle.Right, Width = 240, Visible = false };
+    readonly PropertyGrid propertyGrid = new Quanorel.Hitbase.MainWindowDesigner.Controls.HitbasePropertyGrid { Dock = DockStyle.Right, Width = 240, Visible = false };
     readonly DataBase db;
     readonly CD cd;
     ToolboxFieldsForm toolbox;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using Quanorel.Hitbase.DataBaseEngine;
@@ -62,6 +64,44 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
         public SnapObjectsLine()
         {
             BackColor = Color.Blue;
+        }
+    }
+
+    /// <summary>
+    /// The property grid of the designer. It keeps the values of the first selected object as
+    /// the grid last showed them and reports the value a property had before an edit as its old
+    /// value, which the undo step brings back: Mono's grid reports the new value there.
+    /// </summary>
+    public class HitbasePropertyGrid : PropertyGrid
+    {
+        private Dictionary<string, object> shownValues = new Dictionary<string, object>();
+
+        private void KeepShownValues()
+        {
+            object shown = SelectedObjects?.FirstOrDefault();
+            shownValues = shown == null ? new Dictionary<string, object>() :
+                TypeDescriptor.GetProperties(shown, new Attribute[] { BrowsableAttribute.Yes }).Cast<PropertyDescriptor>().ToDictionary(p => p.Name, p => p.GetValue(shown));
+        }
+
+        protected override void OnSelectedObjectsChanged(EventArgs e)
+        {
+            KeepShownValues();
+            base.OnSelectedObjectsChanged(e);
+        }
+
+        public override void Refresh()
+        {
+            base.Refresh();
+            KeepShownValues();
+        }
+
+        protected override void OnPropertyValueChanged(PropertyValueChangedEventArgs e)
+        {
+            object oldValue;
+            if (!shownValues.TryGetValue(e.ChangedItem.PropertyDescriptor.Name, out oldValue))
+                oldValue = e.OldValue;
+            KeepShownValues();
+            base.OnPropertyValueChanged(new PropertyValueChangedEventArgs(e.ChangedItem, oldValue));
         }
     }
 
@@ -257,15 +297,19 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
             {
                 selected = value;
                 UpdateSelection();
+                // The first control selected, by a click or by the lasso, is the one the others align to.
+                if (selected && firstActivatedSelectionControl == null)
+                    firstActivatedSelectionControl = selectionBand;
             }
         }
 
         /// <summary>
-        /// Lays the selection band around a selected control, or takes it away.
+        /// Lays the selection band around a selected control, or takes it away. A tab page, whose
+        /// parent is a TabControl, gets no band.
         /// </summary>
         public void UpdateSelection()
         {
-            if (selected && Control != null && Control.Parent != null)
+            if (selected && Control != null && Control.Parent != null && !(Control.Parent is TabControl))
             {
                 if (selectionBand == null)
                     selectionBand = new SelectionBandControl(this);
@@ -287,9 +331,13 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
             }
         }
 
+        /// <summary>
+        /// A band that has the mouse captured for a drag stays shown: a hidden window loses its
+        /// pointer grab under Mono's X11 driver, and the drag its moves.
+        /// </summary>
         public void ShowSelection(bool show)
         {
-            if (selectionBand != null)
+            if (selectionBand != null && !selectionBand.Capture)
                 selectionBand.Visible = show;
         }
 
@@ -301,8 +349,6 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
             if (!selected && (System.Windows.Forms.Control.ModifierKeys & (Keys.Shift | Keys.Control)) == 0)
                 hitbaseMainWindowControl.ClearSelection();
             Selected = true;
-            if (firstActivatedSelectionControl == null)
-                firstActivatedSelectionControl = selectionBand;
             if (hitbaseMainWindowControl.PropertyGrid != null)
                 hitbaseMainWindowControl.PropertyGrid.SelectedObjects = hitbaseMainWindowControl.GetSelectedControls().ToArray();
         }
@@ -420,7 +466,8 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
 
         /// <summary>
         /// In design mode a click places the chosen tool's control, or selects this one and
-        /// starts moving it.
+        /// starts moving it. On the empty body of a container, such as a tab page, it starts a
+        /// lasso there, as on the main window's empty surface.
         /// </summary>
         private void Control_MouseDown(object sender, MouseEventArgs e)
         {
@@ -431,6 +478,12 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
                 HitbaseControl container = IsContainerControl() ? this : GetContainerControl();
                 Control target = container == null ? hitbaseMainWindowControl : container.Control;
                 hitbaseMainWindowControl.AddHitbaseControlFromMouseClick(this, target.PointToClient(((Control)sender).PointToScreen(e.Location)));
+                return;
+            }
+            if (IsContainerControl())
+            {
+                hitbaseMainWindowControl.StartLasso(Control);
+                hitbaseMainWindowControl.SetActive();
                 return;
             }
             SetActive();
