@@ -80,7 +80,7 @@ public class MainWindowTests
     [Fact]
     public void ADesignComesBackFromAFileWithItsControlsAndProperties()
     {
-        string file = Path.GetTempFileName();
+        string file = Catalogue.TempFile(".xml");
         using (var d = new Designer())
         {
             var label = (HitbaseLabel)d.Place(ControlToolEnum.Label, x: 20, y: 30);
@@ -113,7 +113,7 @@ public class MainWindowTests
     [Fact]
     public void ADesignSavedForACategoryOpensAgainAndImportReplacesIt()
     {
-        string file = Path.GetTempFileName();
+        string file = Catalogue.TempFile(".xml");
         using (var d = new Designer())
         {
             Assert.False(d.Window.OpenDialogDesign(1));
