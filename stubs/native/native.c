@@ -15,7 +15,7 @@
 /* user32 */
 int64_t LockWindowUpdate(void *hwnd) { return 1; }
 
-/* C runtime: operator new and delete, the checked copies, and wide strings of 16-bit characters */
+/* C runtime: operator new and delete, the checked copies, wide strings of 16-bit characters, the time and the file check */
 void *new(unsigned int size) { return malloc(size); }
 void delete(void *p) { free(p); }
 int memcpy_s(void *dst, unsigned int dstSize, const void *src, unsigned int count)
@@ -46,6 +46,29 @@ int _wtoi(const uint16_t *s)
     for (; s[i] && i < 31; i++) buf[i] = (char)s[i];
     buf[i] = 0;
     return atoi(buf);
+}
+int64_t _time64(int64_t *t)
+{
+    time_t now = time(0);
+    if (t) *t = now;
+    return now;
+}
+int _waccess(const uint16_t *path, int mode)
+{
+    /* The path from UTF-16 to UTF-8; Windows' access modes have POSIX's values. */
+    char buf[4096];
+    size_t n = 0;
+    for (; *path && n < sizeof buf - 4; path++) {
+        uint32_t c = *path;
+        if (c >= 0xD800 && c < 0xDC00 && path[1] >= 0xDC00 && path[1] < 0xE000)
+            c = 0x10000 + ((c - 0xD800) << 10) + (*++path - 0xDC00);
+        if (c < 0x80) buf[n++] = c;
+        else if (c < 0x800) { buf[n++] = 0xC0 | c >> 6; buf[n++] = 0x80 | (c & 0x3F); }
+        else if (c < 0x10000) { buf[n++] = 0xE0 | c >> 12; buf[n++] = 0x80 | (c >> 6 & 0x3F); buf[n++] = 0x80 | (c & 0x3F); }
+        else { buf[n++] = 0xF0 | c >> 18; buf[n++] = 0x80 | (c >> 12 & 0x3F); buf[n++] = 0x80 | (c >> 6 & 0x3F); buf[n++] = 0x80 | (c & 0x3F); }
+    }
+    buf[n] = 0;
+    return access(buf, mode);
 }
 /* generated */
 int AfxFindResourceHandle() { return 0; }
@@ -140,29 +163,6 @@ void * _encoded_null() { return 0; }
 void _exit_callback() { }
 void * _fullpath() { return 0; }
 int _invalid_parameter_noinfo() { return 0; }
-int64_t _time64(int64_t *t)
-{
-    time_t now = time(0);
-    if (t) *t = now;
-    return now;
-}
-int _waccess(const uint16_t *path, int mode)
-{
-    /* The path from UTF-16 to UTF-8; Windows' access modes have POSIX's values. */
-    char buf[4096];
-    size_t n = 0;
-    for (; *path && n < sizeof buf - 4; path++) {
-        uint32_t c = *path;
-        if (c >= 0xD800 && c < 0xDC00 && path[1] >= 0xDC00 && path[1] < 0xE000)
-            c = 0x10000 + ((c - 0xD800) << 10) + (*++path - 0xDC00);
-        if (c < 0x80) buf[n++] = c;
-        else if (c < 0x800) { buf[n++] = 0xC0 | c >> 6; buf[n++] = 0x80 | (c & 0x3F); }
-        else if (c < 0x10000) { buf[n++] = 0xE0 | c >> 12; buf[n++] = 0x80 | (c >> 6 & 0x3F); buf[n++] = 0x80 | (c & 0x3F); }
-        else { buf[n++] = 0xF0 | c >> 18; buf[n++] = 0x80 | (c >> 12 & 0x3F); buf[n++] = 0x80 | (c >> 6 & 0x3F); buf[n++] = 0x80 | (c & 0x3F); }
-    }
-    buf[n] = 0;
-    return access(buf, mode);
-}
 void * aki() { return 0; }
 void akk() { }
 void * alu() { return 0; }
