@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Quanorel.Hitbase.DataBaseEngine
@@ -187,6 +188,11 @@ namespace Quanorel.Hitbase.DataBaseEngine
                 return Execute("SELECT [" + table + "ID] FROM [" + table + "] WHERE [Name] = @p0", name)
                     ?? Execute("INSERT INTO [" + table + "] ([Name]) VALUES (@p0); SELECT last_insert_rowid()", name);
             }
+            // The placeholders @p0 to @p(count - 1), in order.
+            string Parameters(int count)
+            {
+                return string.Join(", ", Enumerable.Range(0, count).Select(i => "@p" + i));
+            }
 
             object[] cdValues = { cd.Identity, cd.Title, ID("PersonGroup", cd.Artist), ID("PersonGroup", cd.Composer), cd.Sampler, cd.OriginalCD,
                 ID("Category", cd.Category), ID("Medium", cd.Medium), cd.Comment, cd.Copyright, cd.Date, cd.Codes, cd.ArchiveNumber, cd.YearRecorded,
@@ -195,11 +201,9 @@ namespace Quanorel.Hitbase.DataBaseEngine
             string cdColumns = "[Identity], [Title], [ArtistID], [ComposerID], [IsSampler], [IsOriginal], [CategoryID], [MediumID], [Comment], [Copyright], [Date], [Codes], " +
                 "[ArchiveNumber], [YearRecorded], [Location], [Language], [Rating], [Price], [Label], [UPC], [URL], [FrontCover], [BackCover], [LabelCover], [User1], [User2], [User3], [User4], [User5]";
             if (cd.ID == 0)
-                cd.ID = Convert.ToInt32(Execute("INSERT INTO [CD] (" + cdColumns + ") VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, " +
-                    "@p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21, @p22, @p23, @p24, @p25, @p26, @p27, @p28); SELECT last_insert_rowid()", cdValues));
+                cd.ID = Convert.ToInt32(Execute("INSERT INTO [CD] (" + cdColumns + ") VALUES (" + Parameters(29) + "); SELECT last_insert_rowid()", cdValues));
             else
-                Execute("UPDATE [CD] SET (" + cdColumns + ") = (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, " +
-                    "@p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21, @p22, @p23, @p24, @p25, @p26, @p27, @p28) WHERE [CDID] = @p29", cdValues);
+                Execute("UPDATE [CD] SET (" + cdColumns + ") = (" + Parameters(29) + ") WHERE [CDID] = @p29", cdValues);
 
             // The tracks are written anew, numbered in their order.
             Execute("DELETE FROM [Track] WHERE [CDID] = @p0", cd.ID);
@@ -207,8 +211,7 @@ namespace Quanorel.Hitbase.DataBaseEngine
             {
                 Track track = cd.Tracks[i];
                 track.ID = Convert.ToInt32(Execute("INSERT INTO [Track] ([CDID], [TrackNumber], [Title], [ArtistID], [ComposerID], [Length], [Bpm], [SoundFile], [Codes], [CategoryID], " +
-                    "[Comment], [Lyrics], [YearRecorded], [Rating], [Language], [User1], [User2], [User3], [User4], [User5]) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, " +
-                    "@p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, @p19); SELECT last_insert_rowid()",
+                    "[Comment], [Lyrics], [YearRecorded], [Rating], [Language], [User1], [User2], [User3], [User4], [User5]) VALUES (" + Parameters(20) + "); SELECT last_insert_rowid()",
                     cd.ID, i + 1, track.Title, ID("PersonGroup", track.Artist), ID("PersonGroup", track.Composer), track.Length, track.Bpm, track.Soundfile,
                     track.Codes, ID("Category", track.Category), track.Comment, track.Lyrics, track.YearRecorded, track.Rating, track.Language,
                     track.User[0], track.User[1], track.User[2], track.User[3], track.User[4]));
