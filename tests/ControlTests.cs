@@ -212,8 +212,6 @@ public class ToolboxTests
 
                 toolbox.Close();
                 Assert.True(toolbox.Visible);
-                using (var key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(Quanorel.Hitbase.Configuration.Global.HitbaseRegistryKey, true))
-                    key.DeleteValue("ToolboxWindowPlacement");
             }
         }
     }
