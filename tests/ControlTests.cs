@@ -83,6 +83,28 @@ public class TrackListTests
     }
 
     [Fact]
+    public void ACopiedTrackListKeepsItsColumnsAndADeletedOneComesBack()
+    {
+        using (var d = new Designer())
+        {
+            var trackList = (HitbaseTrackList)d.Place(ControlToolEnum.TrackList);
+            TableOf(trackList).ColumnModel.Columns[2].Width = 123;
+            d.Window.CopyToClipboard();
+            d.Window.PasteFromClipboard();
+
+            var copy = (HitbaseTrackList)d.Window.GetSelectedControls().Single();
+            Assert.NotSame(trackList, copy);
+            Assert.Equal(new[] { "Number:30", "Artist:200", "Title:123", "Length:50" }, copy.TrackListColumns.Cast<TrackListColumn>().Select(c => c.TrackField + ":" + c.Width));
+            Assert.Equal(TableOf(trackList).ColumnModel.Columns.Select(c => c.Text + c.Width), TableOf(copy).ColumnModel.Columns.Select(c => c.Text + c.Width));
+            Assert.Equal(new[] { "1.", "The Band", "One", "3:05" }, Row(TableOf(copy), 0));
+
+            d.Window.Delete();
+            d.Window.Undo(1);
+            Assert.Equal(2, d.Window.GetAllControlsOfType(typeof(HitbaseTrackList)).Count);
+        }
+    }
+
+    [Fact]
     public void PlaylistModeShowsTheListAndSwapsLines()
     {
         using (var d = new Designer())

@@ -88,6 +88,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
         [NonSerialized]
         MyTrackList trackList;
         bool virtualTrackList;
+        bool gridLines;
         ArrayList trackListColumns = new ArrayList();
         int currentIndex = -1;
 
@@ -197,7 +198,8 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
         {
             get
             {
-                return trackList.SelectedIndicies;
+                // A copy made for the clipboard or undo has no table and no selection.
+                return trackList == null ? new int[0] : trackList.SelectedIndicies;
             }
             set
             {
@@ -242,6 +244,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
         {
             set
             {
+                this.gridLines = value;
                 if (value)
                 {
                     this.trackList.GridLines = XPTable.Models.GridLines.Both;
@@ -253,14 +256,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
             }
             get
             {
-                if (this.trackList.GridLines != XPTable.Models.GridLines.None)
-                {
-                    return true;
-                }
-                else
-                {
-                    return false;
-                }
+                return this.gridLines;
             }
         }
 

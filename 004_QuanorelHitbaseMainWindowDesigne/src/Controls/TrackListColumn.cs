@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Quanorel.Hitbase.DataBaseEngine;
 
@@ -6,8 +7,11 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
     /// <summary>
     /// One column of the track list: which track field it shows and how wide it is.
     /// </summary>
+    [Serializable]
     public class TrackListColumn
     {
+        // The catalogue stays out of the copies that cut, paste and undo make.
+        [NonSerialized]
         private DataBase dataBase;
 
         public Field TrackField;
