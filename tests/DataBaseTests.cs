@@ -89,6 +89,10 @@ public class DataBaseTests
         var row = Assert.Single(table);
         Assert.Equal(2, row.TrackNumber);
         Assert.Equal("solo", row.Comment);
+        adapter.FillByCdId(table, 2);
+        Assert.Equal("other CD", Assert.Single(table).Comment);
+        adapter.FillByCdId(table, 1);
+        row = Assert.Single(table);
 
         row.Comment = "rhythm";
         adapter.Update(row);

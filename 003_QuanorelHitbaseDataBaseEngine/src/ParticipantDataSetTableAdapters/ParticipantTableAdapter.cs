@@ -25,7 +25,7 @@ namespace Quanorel.Hitbase.DataBaseEngine.ParticipantDataSetTableAdapters
             this.ClearBeforeFill = true;
         }
 
-        public ParticipantTableAdapter(DataBase db)
+        public ParticipantTableAdapter(DataBase db) : this()
         {
             this.Connection = db.Connection;
         }
