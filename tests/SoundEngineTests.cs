@@ -49,6 +49,16 @@ public unsafe class SoundEngineTests
     }
 
     [Fact]
+    public void APlayerReadsAsStoppedOnlyAfterItsReset()
+    {
+        byte* player = Pattern(32, 0);
+        *(long*)(player + 8) = 0;
+        Assert.False(M.IsMp3PlayerStopped((SoundEngine::CMp3Player*)player));
+        Assert.True(M.ResetMp3Player((SoundEngine::CMp3Player*)player));
+        Assert.True(M.IsMp3PlayerStopped((SoundEngine::CMp3Player*)player));
+    }
+
+    [Fact]
     public void HResultsGuidsAndStartupState()
     {
         Assert.Equal(unchecked((int)0x80070005), M.HRESULT_FROM_WIN32(5));

@@ -1627,11 +1627,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Reads as stopped when the flag at offset 8 is zero.
+    /// Reads as stopped when the flag at offset 8 is set, as the reset leaves it.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsMp3PlayerStopped(CMp3Player* i)
-        => *(byte*)((nint)i + 8) == 0 ? true : false;
+        => *(byte*)((nint)i + 8) == 0 ? false : true;
 
     internal static unsafe int SetPlayerSpeed(CMp3Player* i, double dblSpeed)
     {
