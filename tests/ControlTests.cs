@@ -234,6 +234,10 @@ public class ToolboxTests
 
                 toolbox.Close();
                 Assert.True(toolbox.Visible);
+                // The application's exit closes it.
+                var exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                typeof(Form).GetMethod("OnFormClosing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(toolbox, new object[] { exit });
+                Assert.False(exit.Cancel);
             }
         }
     }

@@ -19,13 +19,14 @@ public sealed class Designer : IDisposable
     public readonly DataBase Db;
     public readonly CD Cd;
 
-    public Designer(bool sampler = false)
+    public Designer(bool sampler = false, bool grid = true)
     {
         Db = Catalogue.Create("0815", sampler);
         Cd = Db.GetCDByIdentity("0815");
         Form.Controls.Add(Window);
         Form.Controls.Add(Grid);
-        Window.PropertyGrid = Grid;
+        if (grid)
+            Window.PropertyGrid = Grid;
         Form.Show();
         Window.SetDataSource(Db, Cd);
         Quanorel.Hitbase.Configuration.Settings.SetValue("DontShowDesignModeInfo", "True");
@@ -45,6 +46,23 @@ public sealed class Designer : IDisposable
         Window.SelectedField = field;
         Window.AddHitbaseControlFromMouseClick(parent, new Point(x, y));
         return Window.GetSelectedControls().Single();
+    }
+
+    /// <summary>
+    /// Runs the action and closes each message box that it shows.
+    /// </summary>
+    public static T CloseMessageBoxes<T>(Func<T> action)
+    {
+        using (var timer = new Timer { Interval = 100 })
+        {
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    form.Close();
+            };
+            timer.Start();
+            return action();
+        }
     }
 
     public void Dispose()

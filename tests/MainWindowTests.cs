@@ -47,6 +47,13 @@ public class MainWindowTests
             Assert.IsType<HitbaseParticipants>(d.Place(ControlToolEnum.Participants));
             Assert.Equal(StringTableText("MoreFields"), ((HitbaseButton)d.Place(ControlToolEnum.OtherFields)).Text);
             Assert.IsType<HitbaseSeperator>(d.Place(ControlToolEnum.Seperator));
+
+            // A field that the field tool has no control for places nothing.
+            int count = d.Window.GetAllControls().Count;
+            d.Window.SelectedControlTool = ControlToolEnum.Field;
+            d.Window.SelectedField = Field.Lyrics;
+            d.Window.AddHitbaseControlFromMouseClick(null, new Point(10, 10));
+            Assert.Equal(count, d.Window.GetAllControls().Count);
         }
     }
 
@@ -107,6 +114,12 @@ public class MainWindowTests
             Assert.Equal("AvailableMediums", ((HitbaseComboBox)all[1]).ListValuesPropertyName);
             Assert.Equal(Field.Medium, all[1].Field);
             Assert.Equal("Number Title Length", string.Join(" ", ((HitbaseTrackList)all[4]).TrackListColumns.Cast<TrackListColumn>().Select(c => c.TrackField)));
+
+            // A file that is no design is not loaded, and the design shown stays.
+            string broken = Catalogue.TempFile(".xml");
+            File.WriteAllText(broken, "<broken");
+            Assert.False(Designer.CloseMessageBoxes(() => d.Window.OpenFromFilename(broken)));
+            Assert.Equal(5, d.Window.GetAllControls().Count);
         }
     }
 
@@ -144,6 +157,7 @@ public class MainWindowTests
         Font font = MainWindowCDUserControl.GetFontFromString("DejaVu Sans; 10 pt; style=Bold, Underline");
         Assert.Equal(10, font.Size);
         Assert.Equal(FontStyle.Bold | FontStyle.Underline, font.Style);
+        Assert.Equal(11, MainWindowCDUserControl.GetFontFromString("DejaVu Sans; 11pt; style=Bold").Size);
         Assert.Equal(FontStyle.Regular, MainWindowCDUserControl.GetFontFromString("DejaVu Sans; 9").Style);
         Assert.Null(MainWindowCDUserControl.GetFontFromString("DejaVu Sans"));
     }
@@ -259,6 +273,9 @@ public class MainWindowTests
         {
             var first = d.Place(ControlToolEnum.Label, x: 40, y: 100);
             var second = d.Place(ControlToolEnum.Label, x: 10, y: 20);
+            // Aligning one control does nothing and leaves the undo steps as they were.
+            d.Window.AlignSelection(Alignment.Left);
+            Assert.Equal(10, second.Left);
             d.Window.ClearSelection();
             first.SetActive();
             second.Selected = true;
@@ -283,7 +300,8 @@ public class MainWindowTests
     [Fact]
     public void ALassoSelectionAlignsToTheFirstControlItTook()
     {
-        using (var d = new Designer())
+        foreach (bool grid in new[] { true, false })
+        using (var d = new Designer(grid: grid))
         {
             var first = d.Place(ControlToolEnum.Label, x: 80, y: 100);
             var second = d.Place(ControlToolEnum.Label, x: 160, y: 200);

@@ -680,6 +680,8 @@ namespace Quanorel.Hitbase.MainWindowDesigner
                             height = 14;
                             ((HitbaseLabel)hitbaseControl).ShowValue = true;
                             break;
+                        default:
+                            return;
                     }
                     break;
                 case ControlToolEnum.TrackList:
@@ -864,7 +866,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                return true;
+                return false;
             }
         }
 
@@ -1000,7 +1002,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 
         /// <summary>
         /// Reads text of the form "Family; Size[unit]; style=Bold, Italic". For example, "Arial;
-        /// 10pt; style=Bold" gives Arial at 10 bold. The size text is cut off at the first space
+        /// 10pt; style=Bold" gives Arial at 10 bold. The size text is cut off where its unit begins
         /// and parsed with the current culture.
         /// </summary>
         public static Font GetFontFromString(string fontString)
@@ -1012,11 +1014,10 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 
             string fontFamiliyStr = strList[0];
             string fontSizeStr = strList[1].Trim();
-            // The unit suffix is removed only when a space comes before it. A number written
-            // directly against its unit makes Convert.ToSingle throw.
-            int spaceIndex = fontSizeStr.IndexOf(' ');
-            if (spaceIndex > 0)
-                fontSizeStr = fontSizeStr.Substring(0, spaceIndex);
+            // The unit suffix is removed, whether a space comes before it or not.
+            int unitIndex = Array.FindIndex(fontSizeStr.ToCharArray(), c => char.IsWhiteSpace(c) || char.IsLetter(c));
+            if (unitIndex > 0)
+                fontSizeStr = fontSizeStr.Substring(0, unitIndex);
             float fontSize = Convert.ToSingle(fontSizeStr);
 
             FontStyle fontStyle = FontStyle.Regular;
@@ -1081,9 +1082,8 @@ namespace Quanorel.Hitbase.MainWindowDesigner
             SaveDialogToXMLRecursive(dialogData, this);
 
             var serializer = new XmlSerializer(typeof(HitbaseDialogData), new Type[] { typeof(Controls.TrackListColumn) });
-            StreamWriter textWriter = new StreamWriter(filename, false, Encoding.Default);
-            serializer.Serialize(textWriter, dialogData);
-            textWriter.Close();
+            using (StreamWriter textWriter = new StreamWriter(filename, false, Encoding.Default))
+                serializer.Serialize(textWriter, dialogData);
             return true;
         }
 
@@ -1510,7 +1510,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 				// controls together.
 				if (GetSelectedControls().Count == 0)
 					SetActive();
-				else
+				else if (thePropertyGrid != null)
 					thePropertyGrid.SelectedObjects = GetSelectedControls().ToArray();
 				UpdateSelection();
             }
@@ -2152,6 +2152,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner
             ProfessionalColorTable colorTable = new ProfessionalColorTable();
             LinearGradientBrush brush = new LinearGradientBrush(ClientRectangle, colorTable.MenuStripGradientBegin, colorTable.MenuStripGradientEnd, LinearGradientMode.Vertical);
             e.Graphics.FillRectangle(brush, ClientRectangle);
+            brush.Dispose();
         }
 
         public class HitbaseControlItem : IComparable

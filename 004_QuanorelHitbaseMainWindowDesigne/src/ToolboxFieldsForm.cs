@@ -422,13 +422,14 @@ namespace Quanorel.Hitbase.MainWindowDesigner
 
         /// <summary>
         /// Subscribed in InitializeComponent. Removing that subscription makes the window closable
-        /// again.
+        /// by the user again.
         /// </summary>
         private void ToolboxFieldsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Every close request is refused, whatever its CloseReason, so the window lives as
-            // long as its owner keeps it. With ControlBox off there is no close button either.
-            e.Cancel = true;
+            // A close by the user is refused, so the window lives as long as its owner keeps it;
+            // the owner's close, the application's exit and a shutdown go through. With ControlBox
+            // off there is no close button either.
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
         }
 
         /// <summary>

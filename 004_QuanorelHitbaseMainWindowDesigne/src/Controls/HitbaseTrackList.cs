@@ -627,6 +627,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
                 // Each cell gets its own new CellStyle, so bolding one row does not change the
                 // style of other cells.
                 Font font = new Font(this.trackList.Font, bold ? FontStyle.Bold : FontStyle.Regular);
+                cell.CellStyle?.Font?.Dispose();
                 cell.CellStyle = new XPTable.Models.CellStyle();
                 cell.CellStyle.Font = font;
             }
@@ -651,7 +652,7 @@ namespace Quanorel.Hitbase.MainWindowDesigner.Controls
                 }
                 else
                 {
-                    this.trackList.EnsureVisible(index + oldIndex / 2 - 1, 0);
+                    this.trackList.EnsureVisible(Math.Max(0, index + oldIndex / 2 - 1), 0);
                 }
             }
             else
